@@ -93,9 +93,8 @@ namespace elmeTia.Translation.Business
             vpmUserId.Value = Cl_ProgramProperties.User.Id;
             vpmUserName.Value = Cl_ProgramProperties.User.FullName;
             vpmCommand.ExecuteNonQuery();
-            // Only the parameter receives the returned id; the ClE_Translation keeps its old Id
-            // value.
-            vpmId.Value = Convert.ToInt32(vpmId.Value);
+            // The id returned by the procedure reaches the entity, so a new translation keeps it.
+            vrpTranlation.Id = Convert.ToInt32(vpmId.Value);
         }
 
         /// <summary>

@@ -113,9 +113,8 @@ namespace elmeTia.Translation.Business
             vpmUserId.Value = Cl_ProgramProperties.User.Id;
             vpmUserName.Value = Cl_ProgramProperties.User.FullName;
             vpmCommand.ExecuteNonQuery();
-            // This converts the procedure's returned id back into the parameter only;
-            // vrpLanguage.Id is not changed, so a caller must reload to learn a new id.
-            vpmId.Value = Convert.ToInt32(vpmId.Value);
+            // The id returned by the procedure reaches the entity, so a new language keeps it.
+            vrpLanguage.Id = Convert.ToByte(vpmId.Value);
         }
 
         public void SaveLanguage(ClE_Language vrpLanguage)

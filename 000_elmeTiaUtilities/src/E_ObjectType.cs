@@ -1,0 +1,10 @@
+namespace elmeTia.Utilities
+{
+    /// <summary>
+    /// Typy obiektów programu.
+    /// </summary>
+    public enum E_ObjectType
+    {
+        obc_DictionaryValue_Translation = 1,
+    }
+}
