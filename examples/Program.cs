@@ -1,0 +1,24 @@
+using System;
+
+namespace elmeTia.Examples
+{
+    /// <summary>
+    /// Runs the example of one library part: the first argument names the part (controls,
+    /// document, files, translation), the second is the connection string where the part needs one.
+    /// </summary>
+    internal static class Program
+    {
+        [STAThread]
+        private static int Main(string[] args)
+        {
+            string vrlPart = args.Length > 0 ? args[0] : "";
+            string vrlConnectionString = args.Length > 1 ? args[1] : "";
+            switch (vrlPart)
+            {
+                default:
+                    Console.Error.WriteLine("Użycie: elmeTia.Examples.exe controls|document|files|translation [connection string]");
+                    return 2;
+            }
+        }
+    }
+}
