@@ -1,0 +1,1 @@
+DELETE FROM lng_Language WHERE lng_Id = @lng_Id;

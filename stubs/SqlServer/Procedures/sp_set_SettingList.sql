@@ -1,0 +1,1 @@
+SELECT set_Name, set_Value FROM set_Setting;

@@ -1,0 +1,1 @@
+SELECT pr_id, pr_nazwa FROM zzse_Priorytet ORDER BY pr_id;

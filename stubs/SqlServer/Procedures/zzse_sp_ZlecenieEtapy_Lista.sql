@@ -1,0 +1,1 @@
+SELECT ez_id, ez_nazwa FROM zzse_ZlecenieEtap ORDER BY ez_id;
