@@ -45,8 +45,7 @@ namespace elmeTia.Document.Entity
             {
                 switch (SubtypeEnum)
                 {
-                    // E_SubType.No maps to "IW" and not to a "no subtype" text.
-                    case E_SubType.No: return "IW";
+                    case E_SubType.No: return "Brak";
                     case E_SubType.A: return "A";
                     case E_SubType.V: return "V";
                     case E_SubType.K: return "K";

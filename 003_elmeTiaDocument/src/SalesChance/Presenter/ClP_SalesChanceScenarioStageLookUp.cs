@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using elmeTia.Controls.BaseLookUp.Presenter;
@@ -20,7 +21,7 @@ namespace elmeTia.Document.SalesChance.Presenter
         }
 
         /// <summary>
-        /// With ScenarioId 0 nothing is loaded and the current data source stays as it is.
+        /// With ScenarioId 0 nothing is loaded and the list is emptied.
         /// </summary>
         public override void LoadDataSource()
         {
@@ -30,6 +31,10 @@ namespace elmeTia.Document.SalesChance.Presenter
                 // The first argument 0 is passed together with the scenario id, so all stages of
                 // that scenario are loaded.
                 View.DataSource = vrpScenarioStage.SalesChanceScenarioStageLoad(0, View.ScenarioId).ToList();
+            }
+            else
+            {
+                View.DataSource = new List<ClE_SalesChanceScenarioStage>();
             }
         }
 

@@ -29,14 +29,9 @@ namespace elmeTia.Document.SalesChance.View
             set
             {
                 vrcScenarioId = value;
-                // Zero skips the reload, so clearing the scenario leaves the stages of the
-                // previous scenario in the list.
-                if (vrcScenarioId != 0)
-                {
-                    // Setting a non-zero id reloads at once, so every change of scenario triggers
-                    // a database query for its stages.
-                    vrcPresenter.LoadDataSource();
-                }
+                // Every change of scenario reloads at once: a non-zero id queries the database for
+                // its stages, and zero empties the list.
+                vrcPresenter.LoadDataSource();
             }
         }
 
