@@ -225,8 +225,8 @@ namespace elmeTia.FilesLibrary.Business
             DeleteFile(vrpConnection, rlqTransaction, vrpObject);
           }
 
-          // The helper methods catch their own errors and show a warning, so a failed step inside
-          // them does not reach the rollback here and the commit still runs.
+          // The steps rethrow their errors, so a failed step reaches the rollback below, which
+          // undoes the whole save and reports the error once.
           rlqTransaction.Commit();
         }
         catch (SqlException ex)
@@ -292,7 +292,7 @@ namespace elmeTia.FilesLibrary.Business
       }
       catch (Exception ex)
       {
-        Cl_Message.Messages.Warning(ex.Message);
+        throw;
       }
     }
     /// <summary>
@@ -375,7 +375,7 @@ namespace elmeTia.FilesLibrary.Business
       }
       catch (Exception ex)
       {
-        Cl_Message.Messages.Warning(ex.Message);
+        throw;
       }
     }
     /// <summary>
@@ -419,11 +419,9 @@ namespace elmeTia.FilesLibrary.Business
       }
       catch(Exception ex)
       {
-        Cl_Message.Messages.Warning(ex.Message);
+        throw;
       }
 
-      // If the procedure failed, the Id is left as it was, usually 0, and Save then treats the
-      // record as having no file.
       return vrpFile.Id;
     }
   }

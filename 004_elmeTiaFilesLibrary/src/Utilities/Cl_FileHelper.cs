@@ -78,9 +78,22 @@ namespace elmeTia.FilesLibrary.Utilities
                         vrlFile.Write(vrcFile.File.File, 0, vrcFile.File.File.Length);
                     }
 
-                    using (Process vrlProcess = new Process())
+                    // Not disposed here: disposing stops the watch for the exit, so Exited would
+                    // never be raised; the exit handler disposes it.
+                    Process vrlProcess = new Process();
                     {
-                        vrlProcess.StartInfo.FileName = vrcPath;
+                        if (Environment.OSVersion.Platform == PlatformID.Unix)
+                        {
+                            // Mono does not open a document through the shell; the desktop's
+                            // default application is started by xdg-open.
+                            vrlProcess.StartInfo.FileName = "xdg-open";
+                            vrlProcess.StartInfo.Arguments = $"\"{vrcPath.Replace(@"\", @"\\").Replace("\"", "\\\"")}\"";
+                            vrlProcess.StartInfo.UseShellExecute = false;
+                        }
+                        else
+                        {
+                            vrlProcess.StartInfo.FileName = vrcPath;
+                        }
 
                         // Without this, Exited is never raised and the copy would not be deleted
                         // on close.
@@ -97,6 +110,7 @@ namespace elmeTia.FilesLibrary.Utilities
 
         void vrlProcess_Exited(object sender, EventArgs e)
         {
+            ((Process)sender).Dispose();
             DeleteFile(vrcPath);
         }
 
