@@ -14,9 +14,9 @@ namespace elmeTia.Controls.BaseInstinctLookUp.Utilities
     public class Cl_BaseLookUpEditProperties<T> : DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit where T : class
     {
         /// <summary>
-        /// Nombre del tipo de editor para el control.
+        /// Nombre del tipo de editor para el control, propio de cada T.
         /// </summary>
-        internal const string vrcEditorTypeName = "BaseInstinctLookUpProperties";
+        internal static readonly string vrcEditorTypeName = $"BaseInstinctLookUpProperties<{typeof(T).FullName}>";
 
         /// <summary>
         /// Constructor de la clase.
@@ -43,8 +43,9 @@ namespace elmeTia.Controls.BaseInstinctLookUp.Utilities
         /// </summary>
         public static void Register()
         {
-            // Every T adds an entry under the same vrcEditorTypeName, and a direct call to
-            // Register adds another on top of the one made by the static constructor.
+            // Each T has its own vrcEditorTypeName and is added once: a direct call to Register
+            // finds the entry made by the static constructor and adds nothing.
+            if (!EditorRegistrationInfo.Default.Editors.Contains(vrcEditorTypeName))
             EditorRegistrationInfo.Default.Editors.Add(new EditorClassInfo(vrcEditorTypeName,
                 typeof(Cl_BaseInstinctLookUp<T>), typeof(Cl_BaseLookUpEditProperties<T>),
                 typeof(PopupContainerEditViewInfo), new ButtonEditPainter(), true));

@@ -1,6 +1,4 @@
-using DevExpress.XtraBars;
 using elmeTia.Controls.SelectDatabase.Utilities.DatabaseManager;
-using elmeTia.Utilities.Utilities;
 using System;
 using System.Windows.Forms;
 

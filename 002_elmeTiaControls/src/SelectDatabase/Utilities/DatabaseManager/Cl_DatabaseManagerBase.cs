@@ -1,6 +1,5 @@
 using elmeTia.Controls.SelectDatabase.Entity;
 using elmeTia.Controls.SelectDatabase.Utilities.DatabaseManager.Interface;
-using elmeTia.Utilities.Utilities;
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
