@@ -15,6 +15,10 @@ namespace elmeTia.Examples
             string vrlConnectionString = args.Length > 1 ? args[1] : "";
             switch (vrlPart)
             {
+                case "controls": return Example_Controls.Run(vrlConnectionString);
+                case "document": return Example_Document.Run(vrlConnectionString);
+                case "files": return Example_Files.Run(vrlConnectionString);
+                case "translation": return Example_Translation.Run(vrlConnectionString);
                 default:
                     Console.Error.WriteLine("Użycie: elmeTia.Examples.exe controls|document|files|translation [connection string]");
                     return 2;

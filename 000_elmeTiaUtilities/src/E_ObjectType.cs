@@ -6,5 +6,9 @@ namespace elmeTia.Utilities
     public enum E_ObjectType
     {
         obc_DictionaryValue_Translation = 1,
+        /// <summary>
+        /// Ustawienia programu (np. logo na karcie gwarancyjnej).
+        /// </summary>
+        obc_Settings = 2,
     }
 }

@@ -1,5 +1,3 @@
-using ConnectionService;
-using Customer;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -7,26 +5,18 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using Document;
-using elmeTia.Attributes;
 using elmeTia.Controls.Administration.View;
-using elmeTia.Controls.BaseForms.View;
 using elmeTia.Dictionary;
 using elmeTia.Dictionary.ExtendedOwnField.Utilities;
 using elmeTia.Document;
 using elmeTia.Product;
-using elmeTia.Settings;
-using elmeTia.Shared;
-using Product;
 using Serwis.Administration.Interface;
-using ServiceCommon;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Service.NaprawyDataSetTableAdapters;
 
 namespace Service.Administration
 {

@@ -9,28 +9,13 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Serwis.Administration.Interface;
-using AutoMapper;
 using elmeTia.Controls;
 using elmeTia.Controls.Administration.View;
 using elmeTia.Utilities;
-using elmeTia.Controls.DataGrid.Interface;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors.Controls;
 using System.Resources;
-using DevExpress.XtraReports.UI;
-using ServiceModules.Administration.Interface;
-using elmeTia.SoftMessage;
-using new_servisant.Help;
 using Serwis.Administration;
-using Service.Settings;
-using Garlerex.OperationalData.Admin.Controllers;
-using Garlerex.OperationalData.Admin.Models;
-using Serwis.SubiektDownload;
 
-using Serwis.SetRoles.EF.Services;
-using Serwis.SetRoles.Enums;
-using Serwis.SetRoles.EF;
-using Garlerex.OperationalData.Admin.Services;
 
 
 namespace Service.Administration

@@ -170,7 +170,7 @@ namespace Service.Administration
             this.gpcSubiekt = new DevExpress.XtraEditors.GroupControl();
             this.radSfera = new DevExpress.XtraEditors.RadioGroup();
             this.gpcDocumentCategories = new DevExpress.XtraEditors.GroupControl();
-            this.frintCategoryForTO = new Serwis.Controls.Document.Category.Cl_DocumentCategoryLookUpEdit();
+            this.frintCategoryForTO = new elmeTia.Document.Category.View.Cl_DocumentCategoryLookUpEdit();
             this.lblCategoryForTO = new DevExpress.XtraEditors.LabelControl();
             this.frintCategoryForPAi = new DevExpress.XtraEditors.LookUpEdit();
             this.frintCategoryForWZ = new DevExpress.XtraEditors.LookUpEdit();
@@ -581,19 +581,19 @@ namespace Service.Administration
             // 
             // clCategoryBindingSourcePAi
             // 
-            this.clCategoryBindingSourcePAi.DataSource = typeof(Service.Common.Dictionary.Entity.Cl_Category);
+            this.clCategoryBindingSourcePAi.DataSource = typeof(elmeTia.Document.Category.Entity.ClE_DocCategory);
             // 
             // clCategoryBindingSourceWZ
             // 
-            this.clCategoryBindingSourceWZ.DataSource = typeof(Service.Common.Dictionary.Entity.Cl_Category);
+            this.clCategoryBindingSourceWZ.DataSource = typeof(elmeTia.Document.Category.Entity.ClE_DocCategory);
             // 
             // clCategoryBindingSourceRW
             // 
-            this.clCategoryBindingSourceRW.DataSource = typeof(Service.Common.Dictionary.Entity.Cl_Category);
+            this.clCategoryBindingSourceRW.DataSource = typeof(elmeTia.Document.Category.Entity.ClE_DocCategory);
             // 
             // clCategoryBindingSourceFS
             // 
-            this.clCategoryBindingSourceFS.DataSource = typeof(Service.Common.Dictionary.Entity.Cl_Category);
+            this.clCategoryBindingSourceFS.DataSource = typeof(elmeTia.Document.Category.Entity.ClE_DocCategory);
             // 
             // sesjeBindingSource
             // 
@@ -848,5 +848,278 @@ namespace Service.Administration
             this.InitializeComponentPart4();
             this.InitializeComponentPart5();
         }
+
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private System.Windows.Forms.BindingSource zzsespGrupaKontrahentowListaPobierzBindingSource2;
+        private Serwis.SerwisDataSet serwisDataSet;
+        private System.Windows.Forms.BindingSource zzsespMagazynyPobierzBindingSource1;
+        private System.Windows.Forms.BindingSource zzsespWysylkaZewWyborUslugiListaBindingSource;
+        private System.Windows.Forms.BindingSource zzsespGrupaKontrahentowListaPobierzBindingSource1;
+        private System.Windows.Forms.BindingSource zzsespGrupaKontrahentowListaPobierzBindingSource;
+        private System.Windows.Forms.BindingSource poziomyCenBindingSource;
+        private System.Windows.Forms.BindingSource zzsespMagazynyPobierzBindingSource;
+        private System.Windows.Forms.BindingSource zzsespCechyTowarowListaPobierzBindingSource1;
+        private System.Windows.Forms.BindingSource zzsespCechyTowarowListaPobierzBindingSource;
+        private System.Windows.Forms.ContextMenuStrip cmnMagazynSerwMenu;
+        private System.Windows.Forms.ToolStripMenuItem ustawJakoDomyślnyToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem dodajToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem usuńToolStripMenuItem;
+        private System.Windows.Forms.BindingSource magazynSerwisowyBindingSource;
+        private System.Windows.Forms.BindingSource zzsespGwarancjePolaWlasneBindingSource;
+        private System.Windows.Forms.BindingSource clCategoryBindingSourcePAi;
+        private System.Windows.Forms.BindingSource clCategoryBindingSourceWZ;
+        private System.Windows.Forms.BindingSource clCategoryBindingSourceRW;
+        private System.Windows.Forms.BindingSource clCategoryBindingSourceFS;
+        private System.Windows.Forms.BindingSource sesjeBindingSource;
+        private DevExpress.XtraEditors.GroupControl groupControl1;
+        private DevExpress.XtraEditors.SimpleButton btnZmienBaze;
+        private System.Windows.Forms.BindingSource serwisanciBindingSource;
+        private System.Windows.Forms.BindingSource zzsespMagazynListaBindingSource;
+        private System.Windows.Forms.BindingSource zzsespGrupaTowarowListaPobierzBindingSource1;
+        private System.Windows.Forms.BindingSource zzsespGrupaTowarowListaPobierzBindingSource;
+        private System.Windows.Forms.BindingSource zzsespMagazynListaBindingSource1;
+        private System.Windows.Forms.ImageList imageList1;
+        private Serwis.SerwisDataSetTableAdapters.zzse_sp_GrupaTowarowLista_PobierzTableAdapter zzse_sp_GrupaTowarowLista_PobierzTableAdapter;
+        private Serwis.SerwisDataSetTableAdapters.zzse_sp_GrupaKontrahentowLista_PobierzTableAdapter zzse_sp_GrupaKontrahentowLista_PobierzTableAdapter;
+        private Serwis.SerwisDataSetTableAdapters.zzse_sp_MagazynyPobierzTableAdapter zzse_sp_MagazynyPobierzTableAdapter;
+        private Serwis.SerwisDataSetTableAdapters.zzse_sp_Magazyn_ListaTableAdapter zzse_sp_Magazyn_ListaTableAdapter;
+        private Serwis.SerwisDataSetTableAdapters.zzse_sp_CechyTowarowLista_PobierzTableAdapter zzse_sp_CechyTowarowLista_PobierzTableAdapter;
+        private Serwis.SerwisDataSetTableAdapters.zzse_sp_Serwisanci_ListaTableAdapter zzse_sp_Serwisanci_ListaTableAdapter;
+        private System.Windows.Forms.BindingSource zzsespMagazynyPobierzBindingSource2;
+        private Serwis.SerwisDataSetTableAdapters.SesjeTableAdapter sesjeTableAdapter;
+        private System.Windows.Forms.OpenFileDialog openFileDialog1;
+        private Serwis.SerwisDataSetTableAdapters.zzse_sp_GwarancjePolaWlasneTableAdapter zzse_sp_GwarancjePolaWlasneTableAdapter;
+        private Service.Repair.NaprawyDataSet naprawyDataSet;
+        private Serwis.SerwisDataSetTableAdapters.zzse_sp_WysylkaZewWyborUslugi_ListaTableAdapter zzse_sp_WysylkaZewWyborUslugi_ListaTableAdapter;
+        private Serwis.SerwisDataSetTableAdapters.poziomyCenTableAdapter poziomyCenTableAdapter;
+        private DevExpress.XtraTab.XtraTabPage tabBasic;
+        private DevExpress.XtraEditors.GroupControl gpcFilters;
+        private DevExpress.XtraEditors.TextEdit frtxtDaysNumber;
+        private Serwis.Controls.Info.Cl_Info frinfoDaysNumber;
+        private DevExpress.XtraEditors.LabelControl lblDaysNumber;
+        private DevExpress.XtraEditors.GroupControl gpcCustomers;
+        private Serwis.Controls.Info.Cl_Info frinfoAllowCreateComplaintOrOrderWithoutCustomer;
+        private Serwis.Controls.Info.Cl_Info frinfoRewriteSelectedCustomerData;
+        private DevExpress.XtraEditors.CheckEdit frbitAllowCreateComplaintOrOrderWithoutCustomer;
+        private DevExpress.XtraEditors.CheckEdit frbitSuggestPersonAndCompany;
+        private DevExpress.XtraEditors.CheckEdit frbitRewriteSelectedCustomerData;
+        private DevExpress.XtraEditors.GroupControl gpcAdditionalAddresses;
+        private DevExpress.XtraEditors.CheckEdit frbitAdditionalAddress;
+        private Serwis.Controls.Info.Cl_Info frinfoAdditionalAddresses;
+        private System.Windows.Forms.BindingSource bsOrderStage;
+        private Service.Order.zleceniaDataSet zleceniaDataSet;
+        private System.Windows.Forms.BindingSource bsPriority;
+        private DevExpress.XtraEditors.CheckEdit frbitRewriteSelectedServicemanToRepair;
+        private Serwis.Controls.Info.Cl_Info frinfoRewriteSelectedServicemanToRepair;
+        private DevExpress.XtraTab.XtraTabPage tabWarehouse;
+        private DevExpress.XtraEditors.GroupControl gpcWarehouses;
+        private DevExpress.XtraEditors.LookUpEdit frintPartsWarehouse;
+        private DevExpress.XtraEditors.LabelControl lblPartsWarehouse;
+        private DevExpress.XtraEditors.LookUpEdit frintDocumentsWarehouse;
+        private DevExpress.XtraEditors.LabelControl lblDocumentsWarehouse;
+        private DevExpress.XtraEditors.GroupControl gpcServiceWarehouses;
+        private DevExpress.XtraGrid.GridControl grcServiceWarehouses;
+        private DevExpress.XtraGrid.Views.Grid.GridView grvServiceWarehouses;
+        private DevExpress.XtraGrid.Columns.GridColumn colmag_nazwa;
+        private DevExpress.XtraGrid.Columns.GridColumn colms_domyslny;
+        private DevExpress.XtraEditors.SimpleButton btnRemoveWarehouse;
+        private DevExpress.XtraEditors.SimpleButton btnAddWarehouse;
+        private DevExpress.XtraEditors.SimpleButton btnDefaultWarehouse;
+        private DevExpress.XtraTab.XtraTabPage tabWarranty;
+        private DevExpress.XtraEditors.GroupControl gpcSerialNumbersCaptions;
+        private DevExpress.XtraEditors.TextEdit frtxtSerialNumber2;
+        private DevExpress.XtraEditors.TextEdit frtxtSerialNumber;
+        private DevExpress.XtraEditors.LabelControl lblSerialNumber2;
+        private DevExpress.XtraEditors.LabelControl lblSerialNumber;
+        private DevExpress.XtraEditors.GroupControl gpcWarrantyAdditionalParameters;
+        private Serwis.Controls.Info.Cl_Info frinfoSerialNumberField;
+        private Serwis.Controls.Info.Cl_Info frinfoGetSerialNumberFromPosition;
+        private Serwis.Controls.Info.Cl_Info frinfoFastSerialNumber;
+        private DevExpress.XtraEditors.LookUpEdit frintSerialNumberField;
+        private DevExpress.XtraEditors.CheckEdit frbitFastSerialNumber;
+        private DevExpress.XtraEditors.CheckEdit frbitGetSerialNumberFromPosition;
+        private DevExpress.XtraEditors.LabelControl lblSerialNumberOwnField;
+        private DevExpress.XtraEditors.GroupControl gpcLogo;
+        private Serwis.Controls.Image.Cl_Image vruLogo;
+        private DevExpress.XtraTab.XtraTabPage tabNotification;
+        private DevExpress.XtraTab.XtraTabControl tabNotificationSettings;
+        private DevExpress.XtraTab.XtraTabPage tabMail;
+        private DevExpress.XtraEditors.GroupControl gpcMailTemplate;
+        private Serwis.Controls.Info.Cl_Info frinfoMailFinishRepair;
+        private Serwis.Controls.Info.Cl_Info frinfoMailReceiveFromExternalService;
+        private Serwis.Controls.Info.Cl_Info frinfoMailSendToExternalService;
+        private Serwis.Controls.Info.Cl_Info frinfoMailAcceptDeviceForRepair;
+        private Serwis.Controls.Info.Cl_Info frinfoMailAcceptDeviceForService;
+        private DevExpress.XtraEditors.CheckEdit frbitSendMailAfterFinishRepair;
+        private DevExpress.XtraEditors.CheckEdit frbitSendMailAfterReceiveFromExternalService;
+        private DevExpress.XtraEditors.CheckEdit frbitSendMailAfterSendToExternalService;
+        private DevExpress.XtraEditors.CheckEdit frbitSendMailAfterAcceptForRepair;
+        private DevExpress.XtraEditors.CheckEdit frbitSendMailAfterAcceptDeviceForService;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private Serwis.Controls.ExtensionsButtons.Cl_SimpleButtonType btnMailTemplateFinishRepair;
+        private Serwis.Controls.ExtensionsButtons.Cl_SimpleButtonType btnMailTemplateReceiveFromExternalService;
+        private Serwis.Controls.ExtensionsButtons.Cl_SimpleButtonType btnMailTemplateSendToExternalService;
+        private Serwis.Controls.ExtensionsButtons.Cl_SimpleButtonType btnMailTemplateAcceptDeviceForService;
+        private Serwis.Controls.ExtensionsButtons.Cl_SimpleButtonType btnMailTemplateAcceptForRepair;
+        private DevExpress.XtraEditors.GroupControl gpcMailSettings;
+        private DevExpress.XtraEditors.CheckEdit frbitEmailSMTPSecureLogin;
+        private DevExpress.XtraEditors.SimpleButton btnMailTest;
+        private DevExpress.XtraEditors.TextEdit frtxtMailPortNumber;
+        private DevExpress.XtraEditors.TextEdit frtxtMailSMTP;
+        private DevExpress.XtraEditors.TextEdit frtxtMailPassword;
+        private DevExpress.XtraEditors.TextEdit frtxtMailUser;
+        private DevExpress.XtraEditors.TextEdit frtxtMailAddress;
+        private DevExpress.XtraEditors.TextEdit frtxtMailSignature;
+        private DevExpress.XtraEditors.CheckEdit frbitSendCopyToSender;
+        private DevExpress.XtraEditors.LabelControl labelControl31;
+        private DevExpress.XtraEditors.LabelControl lblSMTP;
+        private DevExpress.XtraEditors.LabelControl lblPassword;
+        private DevExpress.XtraEditors.LabelControl lblUsername;
+        private DevExpress.XtraEditors.LabelControl lblMailAddress;
+        private DevExpress.XtraEditors.LabelControl lblMailSignature;
+        private DevExpress.XtraTab.XtraTabPage tabSMS;
+        private DevExpress.XtraEditors.GroupControl gpcSMSTemplate;
+        private Serwis.Controls.Info.Cl_Info frinfoSMSFinishRepair;
+        private Serwis.Controls.Info.Cl_Info frinfoSMSReceiveFromExternalService;
+        private Serwis.Controls.Info.Cl_Info frinfoSMSSendToExternalService;
+        private Serwis.Controls.Info.Cl_Info frinfoSMSAcceptDeviceForRepair;
+        private Serwis.Controls.Info.Cl_Info frinfoSMSAcceptDeviceForService;
+        private DevExpress.XtraEditors.CheckEdit frbitSendSMSAfterFinishRepair;
+        private DevExpress.XtraEditors.CheckEdit frbitSendSMSAfterReceiveFromExternalService;
+        private DevExpress.XtraEditors.CheckEdit frbitSendSMSAfterSendToExternalService;
+        private DevExpress.XtraEditors.CheckEdit frbitSendSMSAfterAcceptForRepair;
+        private DevExpress.XtraEditors.CheckEdit frbitSendSMSAfterAcceptDeviceForService;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private Serwis.Controls.ExtensionsButtons.Cl_SimpleButtonType btnSMSTemplateFinishRepair;
+        private Serwis.Controls.ExtensionsButtons.Cl_SimpleButtonType btnSMSTemplateReceiveFromExternalService;
+        private Serwis.Controls.ExtensionsButtons.Cl_SimpleButtonType btnSMSTemplateSendToExternalService;
+        private Serwis.Controls.ExtensionsButtons.Cl_SimpleButtonType btnSMSTemplateAcceptDeviceForService;
+        private Serwis.Controls.ExtensionsButtons.Cl_SimpleButtonType btnSMSTemplateAcceptForRepair;
+        private DevExpress.XtraEditors.CheckEdit frbitRemoveSpecialChars;
+        private DevExpress.XtraEditors.GroupControl gpcSMSGateSettings;
+        private DevExpress.XtraEditors.LabelControl lblSMSSendingMethod;
+        private DevExpress.XtraEditors.RadioGroup frintSMSSendingMethod;
+        private DevExpress.XtraEditors.CheckEdit frbitSMSConfirmedName;
+        private DevExpress.XtraEditors.TextEdit frtxtSMSSenderName;
+        private DevExpress.XtraEditors.TextEdit frtxtSMSPassword;
+        private DevExpress.XtraEditors.TextEdit frtxtSMSLogin;
+        private DevExpress.XtraEditors.LookUpEdit frtxtSMSGate;
+        private System.Windows.Forms.BindingSource SMSGateBindingSource;
+        private DevExpress.XtraEditors.LabelControl lblSMSSenderName;
+        private DevExpress.XtraEditors.LabelControl lblSMSPassword;
+        private DevExpress.XtraEditors.LabelControl lblSMSLogin;
+        private DevExpress.XtraEditors.LabelControl lblSMSGate;
+        private DevExpress.XtraTab.XtraTabPage tabCategory;
+        private DevExpress.XtraEditors.GroupControl gpcSubiekt;
+        private DevExpress.XtraEditors.RadioGroup radSfera;
+        private DevExpress.XtraEditors.GroupControl gpcDocumentCategories;
+        private elmeTia.Document.Category.View.Cl_DocumentCategoryLookUpEdit frintCategoryForTO;
+        private DevExpress.XtraEditors.LabelControl lblCategoryForTO;
+        private DevExpress.XtraEditors.LookUpEdit frintCategoryForPAi;
+        private DevExpress.XtraEditors.LookUpEdit frintCategoryForWZ;
+        private DevExpress.XtraEditors.LookUpEdit frintCategoryForRW;
+        private DevExpress.XtraEditors.LookUpEdit frintCategoryForFS;
+        private DevExpress.XtraEditors.LabelControl lblCategoryForPAi;
+        private DevExpress.XtraEditors.LabelControl lblCategoryForWZ;
+        private DevExpress.XtraEditors.LabelControl lblCategoryForRW;
+        private DevExpress.XtraEditors.LabelControl lblCategoryForFS;
+        private DevExpress.XtraTab.XtraTabPage tabPrint;
+        private DevExpress.XtraEditors.GroupControl gpcPrintParameters;
+        private DevExpress.XtraEditors.CheckEdit frbitPrintGrossPriceOnRepairProtocol;
+        private DevExpress.XtraEditors.CheckEdit frbitShowDateTimeOnPrint;
+        private DevExpress.XtraEditors.CheckEdit frbitRepairPrintoutSymbol;
+        private DevExpress.XtraEditors.CheckEdit frbitShowServiceNotesOnRepairRpt;
+        private DevExpress.XtraEditors.CheckEdit frbitShowNotificationNotesOnRepairRpt;
+        private DevExpress.XtraEditors.CheckEdit frbitRepairPrintoutNotes;
+        private DevExpress.XtraEditors.CheckEdit frbitShowNotificationNotesOnServiceRpt;
+        private DevExpress.XtraEditors.CheckEdit frbitServiceAcceptanceNotes;
+        private DevExpress.XtraEditors.CheckEdit frbitNotificationAcceptanceNotes;
+        private DevExpress.XtraTab.XtraTabPage tabAdvanced;
+        private DevExpress.XtraEditors.GroupControl gpcSessions;
+        private DevExpress.XtraGrid.GridControl grcSessions;
+        private DevExpress.XtraGrid.Views.Grid.GridView grvSessions;
+        private DevExpress.XtraGrid.Columns.GridColumn colse_usname;
+        private DevExpress.XtraGrid.Columns.GridColumn colse_machinename;
+        private DevExpress.XtraGrid.Columns.GridColumn colse_createddate;
+        private DevExpress.XtraTab.XtraTabPage tabRepairs;
+        private DevExpress.XtraEditors.GroupControl gpcRepairsParts;
+        private Serwis.Controls.Info.Cl_Info frinfoProductsWithoutQuantity;
+        private DevExpress.XtraEditors.CheckEdit frbitBlockTheUseOfUnassignedDevicePart;
+        private DevExpress.XtraEditors.CheckEdit frbitShowDevicePartsByDefault;
+        private DevExpress.XtraEditors.LabelControl lblPartsGroup;
+        private DevExpress.XtraEditors.LookUpEdit frintPartsGroup;
+        private DevExpress.XtraEditors.LabelControl lblActivityGroup;
+        private DevExpress.XtraEditors.CheckEdit frbitProductsWithoutQuantity;
+        private Serwis.Controls.Info.Cl_Info frinfoShowDevicePartsByDefault;
+        private DevExpress.XtraEditors.LookUpEdit frintActivityGroup;
+        private DevExpress.XtraEditors.LookUpEdit frintPriceLevel;
+        private DevExpress.XtraEditors.LabelControl lblPriceLevel;
+        private DevExpress.XtraEditors.GroupControl gpcRepairsExternalServices;
+        private Serwis.Controls.Info.Cl_Info frinfoIsServiceAssignedToInvoice;
+        private DevExpress.XtraEditors.CheckEdit frbitIsServiceAssignedToInvoice;
+        private DevExpress.XtraEditors.LookUpEdit frintExternalServiceName;
+        private DevExpress.XtraEditors.LookUpEdit frintExternalServicesGroup;
+        private DevExpress.XtraEditors.LabelControl lblExternalServiceName;
+        private DevExpress.XtraEditors.LabelControl lblExternalServicesGroup;
+        private DevExpress.XtraEditors.GroupControl gpcRepairs;
+        private Serwis.Controls.Info.Cl_Info frinfoWarehouseFromOrder;
+        private DevExpress.XtraEditors.CheckEdit frbitWarehouseFromOrder;
+        private System.Windows.Forms.BindingSource bsRepairType;
+        private Serwis.SerwisDataSetTableAdapters.zzse_sp_Priorytet_ListaTableAdapter zzse_sp_Priorytet_ListaTableAdapter;
+        private Service.Order.zleceniaDataSetTableAdapters.zzse_sp_ZlecenieEtapy_ListaTableAdapter zzse_sp_ZlecenieEtapy_ListaTableAdapter;
+        private Service.Repair.NaprawyDataSetTableAdapters.zzse_sp_NaprawaTypy_ListaTableAdapter zzse_sp_NaprawaTypy_ListaTableAdapter;
+        private DevExpress.XtraTab.XtraTabPage tabOrders;
+        private DevExpress.XtraEditors.GroupControl gpcOrderDefaultValues;
+        private DevExpress.XtraEditors.LabelControl lblDefaultOrderState;
+        private DevExpress.XtraEditors.LabelControl lblRealizationDaysCount;
+        private DevExpress.XtraEditors.LabelControl lblDefaultOrderPriority;
+        private DevExpress.XtraEditors.TextEdit frtxtRealizationDaysCount;
+        private DevExpress.XtraEditors.LookUpEdit frintDefaultOrderStage;
+        private DevExpress.XtraEditors.LookUpEdit frintDefaultOrderPriority;
+        private DevExpress.XtraEditors.GroupControl gpcOrders;
+        private DevExpress.XtraEditors.CheckEdit frbitAllowNotesEdit;
+        private DevExpress.XtraEditors.CheckEdit frbitShowAttachmentsFromRelatedNotification;
+        private DevExpress.XtraEditors.CheckEdit frbitCreateOneDocAtSummaryOperation;
+        private DevExpress.XtraEditors.CheckEdit frbitEnableMultiChoiceOnOrderList;
+        private DevExpress.XtraEditors.LabelControl lblStatusReadyToDeliver;
+        private DevExpress.XtraEditors.CheckEdit frbitIssueWithDocument;
+        private DevExpress.XtraEditors.CheckEdit frbitCopyComments;
+        private DevExpress.XtraEditors.CheckEdit frbitOneDevice;
+        private DevExpress.XtraEditors.LookUpEdit frintServiceGroup;
+        private DevExpress.XtraEditors.LabelControl lblServiceGroup;
+        private DevExpress.XtraEditors.ComboBoxEdit frintStatusReadyToDeliverSetType;
+        private DevExpress.XtraTab.XtraTabPage tabDevices;
+        private DevExpress.XtraEditors.GroupControl gpcDevicesSerialNumbers;
+        private Serwis.Controls.Info.Cl_Info frinfoSearchDevicesBySerialNumbersInOtherPrograms;
+        private DevExpress.XtraEditors.CheckEdit frbitSearchDevicesBySerialNumbersInOtherPrograms;
+        private DevExpress.XtraEditors.CheckEdit frbitShowDeviceHistory;
+        private DevExpress.XtraEditors.CheckEdit frbitSearchDevicesBySerialNumbers;
+        private DevExpress.XtraEditors.GroupControl gpcDevices;
+        private Serwis.Controls.Info.Cl_Info frinfoDefaultRepairInfo;
+        private DevExpress.XtraEditors.LookUpEdit frintDefaultRepairType;
+        private DevExpress.XtraEditors.LabelControl lblDefaultRepairType;
+        private Serwis.Controls.ProductOwnFieldLookUpEdit.View.View.Cl_ProductOwnFieldLookUpEdit frintWarrantyOwnField;
+        private DevExpress.XtraEditors.CheckEdit frbitHideDevicesBindedWithInactiveProducts;
+        private Serwis.Controls.Info.Cl_Info frinfoHideDevicesBindedWithInactiveProducts;
+        private Serwis.Controls.Info.Cl_Info frinfoWarrantyOwnField;
+        private DevExpress.XtraEditors.LabelControl lblWarrantyOwnField;
     }
 }

@@ -5,41 +5,12 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using Serwis.Administration.Interface;
 using Serwis.Administration.Model;
-using Serwis.Administration.Presenter;
-using Serwis.Administration.View;
-using Serwis.Application.Model;
-using Serwis.Common;
-using Serwis.OrderServices.Model;
-using Serwis.OrderServices.Presenter;
-using Serwis.OrderServices.View;
 using Serwis.Properties;
-using Serwis.Warehouse.Model;
-using Serwis.Warehouse.Service;
-using Service.Administration.I_PersonalizedMessage;
-using Service.Administration.P_ProductNumberAppendSettings;
 using Service.Common;
-using Service.Common.Message;
-using Service.Common.Model;
-using Service.Common.Query;
-using Service.Service.Administration.I_PersonalizedMessage;
-using Service.Service.Administration.P_ProductNumberAppendSettings;
-using Service.SubiektGT;
 using elmeTia.Controls;
 using elmeTia.Controls.Administration.View;
 using elmeTia.Controls.BaseForms;
-using elmeTia.Controls.Dialogs;
-using elmeTia.Controls.Dialogs.ViewInfo;
-using elmeTia.Controls.DocumentEnums;
-using elmeTia.Controls.Extensions;
-using elmeTia.Controls.Extensions.Additional;
-using elmeTia.Controls.Extensions.Additional.Administration;
-using elmeTia.Controls.Extensions.ObjectFiles;
-using elmeTia.Dictionary.Entity;
 using elmeTia.FilesLibrary.Entity;
-using elmeTia.FilesLibrary.Service;
-using elmeTia.Utilities.Extensions.File;
-using elmeTia.Utilities.Utils;
-using SubiektGT;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -48,6 +19,12 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using System.Data.SqlClient;
+using System.Linq;
+using Serwis.Administration.Entity;
+using Serwis.Administration.Utility;
+using elmeTia.Document.Category.Business;
+using elmeTia.Document.Utilities;
 
 namespace Service.Administration
 {
@@ -628,5 +605,462 @@ namespace Service.Administration
 			((Control)lblUsername).Location = new Point(20, 93);
 			((Control)lblUsername).Name = "lblUsername";
 		}
+
+		/// <summary>
+		/// Wartości ustawień pokazane po otwarciu okna (nazwa kontrolki, wartość); zapisywane są tylko zmienione.
+		/// </summary>
+		private Dictionary<string, string> vrcLoadedSettings = new Dictionary<string, string>();
+
+		/// <summary>
+		/// Konstruktor okna ustawień.
+		/// </summary>
+		public Frm_Settings()
+		{
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Wypełnia listy okna z bazy danych i pokazuje zapisane ustawienia.
+		/// </summary>
+		private void Frm_Settings_Load(object sender, EventArgs e)
+		{
+			zzse_sp_MagazynyPobierzTableAdapter.Fill(serwisDataSet.zzse_sp_MagazynyPobierz);
+			zzse_sp_Magazyn_ListaTableAdapter.Fill(serwisDataSet.zzse_sp_Magazyn_Lista);
+			zzse_sp_CechyTowarowLista_PobierzTableAdapter.Fill(serwisDataSet.zzse_sp_CechyTowarowLista_Pobierz);
+			zzse_sp_GrupaTowarowLista_PobierzTableAdapter.Fill(serwisDataSet.zzse_sp_GrupaTowarowLista_Pobierz);
+			zzse_sp_GrupaKontrahentowLista_PobierzTableAdapter.Fill(serwisDataSet.zzse_sp_GrupaKontrahentowLista_Pobierz);
+			zzse_sp_WysylkaZewWyborUslugi_ListaTableAdapter.Fill(serwisDataSet.zzse_sp_WysylkaZewWyborUslugi_Lista);
+			poziomyCenTableAdapter.Fill(serwisDataSet.poziomyCen);
+			zzse_sp_Priorytet_ListaTableAdapter.Fill(serwisDataSet.zzse_sp_Priorytet_Lista);
+			zzse_sp_GwarancjePolaWlasneTableAdapter.Fill(serwisDataSet.zzse_sp_GwarancjePolaWlasne);
+			zzse_sp_Serwisanci_ListaTableAdapter.Fill(serwisDataSet.Serwisanci);
+			sesjeTableAdapter.Fill(serwisDataSet.Sesje);
+			zzse_sp_ZlecenieEtapy_ListaTableAdapter.Fill(zleceniaDataSet.zzse_sp_ZlecenieEtapy_Lista);
+			zzse_sp_NaprawaTypy_ListaTableAdapter.Fill(naprawyDataSet.zzse_sp_NaprawaTypy_Lista);
+
+			ClM_DocumentCategory vrlDocumentCategory = new ClM_DocumentCategory();
+			clCategoryBindingSourceFS.DataSource = vrlDocumentCategory.DocumentCategoryList((int)E_Type.FS).ToList();
+			clCategoryBindingSourceRW.DataSource = vrlDocumentCategory.DocumentCategoryList((int)E_Type.RW).ToList();
+			clCategoryBindingSourceWZ.DataSource = vrlDocumentCategory.DocumentCategoryList((int)E_Type.WZ).ToList();
+			clCategoryBindingSourcePAi.DataSource = vrlDocumentCategory.DocumentCategoryList((int)E_Type.PA).ToList();
+
+			SMSGateBindingSource.DataSource = SMSGateHelper.GateList();
+
+			frintSerialNumberField.Properties.DataSource = zzsespGwarancjePolaWlasneBindingSource;
+			frintSerialNumberField.Properties.DisplayMember = "pw_Nazwa";
+			frintSerialNumberField.Properties.ValueMember = "pw_Id";
+
+			LoadSettings();
+			LoadServiceWarehouses();
+			vruLogo.FileDialog = openFileDialog1;
+			vruLogo.LoadImage();
+		}
+
+		/// <summary>
+		/// Kontrolki ustawień: frbit… (tak/nie), frint… (liczba lub wybrany identyfikator), frtxt… (tekst) oraz radSfera.
+		/// </summary>
+		private IEnumerable<BaseEdit> SettingControls(Control vrpParent)
+		{
+			foreach (Control vrlControl in vrpParent.Controls)
+			{
+				BaseEdit vrlEdit = vrlControl as BaseEdit;
+				if (vrlEdit != null && (vrlEdit.Name.StartsWith("frbit") || vrlEdit.Name.StartsWith("frint") || vrlEdit.Name.StartsWith("frtxt") || vrlEdit.Name == "radSfera"))
+					yield return vrlEdit;
+				foreach (BaseEdit vrlChild in SettingControls(vrlControl))
+					yield return vrlChild;
+			}
+		}
+
+		/// <summary>
+		/// Nazwa ustawienia: nazwa kontrolki bez przedrostka (frbitOneDevice - OneDevice, radSfera - Sfera).
+		/// </summary>
+		private static string SettingName(Control vrpControl)
+		{
+			return new string(vrpControl.Name.SkipWhile(char.IsLower).ToArray());
+		}
+
+		/// <summary>
+		/// Wartość kontrolki zapisywana w bazie: "1"/"0" dla pola wyboru, numer pozycji dla grupy opcji i listy
+		/// rozwijanej, wartość (identyfikator lub tekst) dla pozostałych; brak wartości to pusty tekst.
+		/// </summary>
+		private static string GetSettingValue(BaseEdit vrpEdit)
+		{
+			if (vrpEdit is CheckEdit)
+				return ((CheckEdit)vrpEdit).Checked ? "1" : "0";
+			if (vrpEdit is RadioGroup)
+				return ((RadioGroup)vrpEdit).SelectedIndex.ToString();
+			if (vrpEdit is ComboBoxEdit)
+				return ((ComboBoxEdit)vrpEdit).SelectedIndex.ToString();
+			return Convert.ToString(vrpEdit.EditValue);
+		}
+
+		/// <summary>
+		/// Pokazuje w kontrolce wartość zapisaną przez GetSettingValue.
+		/// </summary>
+		private static void SetSettingValue(BaseEdit vrpEdit, string vrpValue)
+		{
+			if (vrpEdit is CheckEdit)
+				((CheckEdit)vrpEdit).Checked = vrpValue == "1";
+			else if (vrpEdit is RadioGroup)
+				((RadioGroup)vrpEdit).SelectedIndex = Convert.ToInt32(vrpValue);
+			else if (vrpEdit is ComboBoxEdit)
+				((ComboBoxEdit)vrpEdit).SelectedIndex = Convert.ToInt32(vrpValue);
+			else if (vrpEdit.Name.StartsWith("frint"))
+				vrpEdit.EditValue = string.IsNullOrEmpty(vrpValue) ? null : (object)Convert.ToInt32(vrpValue);
+			else
+				vrpEdit.EditValue = vrpValue;
+		}
+
+		/// <summary>
+		/// Pokazuje ustawienia zapisane w bazie; ustawienie nigdy nie zapisane zachowuje wartość domyślną okna.
+		/// </summary>
+		public void LoadSettings()
+		{
+			Dictionary<string, string> vrlStoredSettings = new ClM_Settings().GetSettingList().ToDictionary(s => s.Name, s => s.Value);
+			string vrlValue;
+			foreach (BaseEdit vrlEdit in SettingControls(tabSettings))
+				if (vrlStoredSettings.TryGetValue(SettingName(vrlEdit), out vrlValue))
+					SetSettingValue(vrlEdit, vrlValue);
+			vrcLoadedSettings = SettingControls(tabSettings).ToDictionary(c => c.Name, GetSettingValue);
+
+			frbitGetSerialNumberFromPosition_CheckedChanged(frbitGetSerialNumberFromPosition, EventArgs.Empty);
+			frbitRepairPrintoutNotes_CheckedChanged(frbitRepairPrintoutNotes, EventArgs.Empty);
+			frbitServiceAcceptanceNotes_CheckedChanged(frbitServiceAcceptanceNotes, EventArgs.Empty);
+			frbitEnableMultiChoiceOnOrderList_CheckedChanged(frbitEnableMultiChoiceOnOrderList, EventArgs.Empty);
+			frbitSearchDevicesBySerialNumbers_CheckedChanged(frbitSearchDevicesBySerialNumbers, EventArgs.Empty);
+			frtxtSMSGate_SelectedIndexChanged(frtxtSMSGate, EventArgs.Empty);
+		}
+
+		/// <summary>
+		/// Zapisuje ustawienia zmienione od otwarcia okna; gdy zapis się nie powiedzie, okno pozostaje otwarte.
+		/// </summary>
+		public override bool SaveSettings()
+		{
+			vruLogo.SaveImage();
+			if (!SaveServiceWarehouses())
+				return false;
+			List<ClE_Setting> vrlChangedSettings = SettingControls(tabSettings)
+				.Where(c => GetSettingValue(c) != vrcLoadedSettings[c.Name])
+				.Select(c => new ClE_Setting { Name = SettingName(c), Value = GetSettingValue(c) })
+				.ToList();
+			if (vrlChangedSettings.Count == 0)
+				return true;
+			try
+			{
+				new ClM_Settings().SaveSettings(vrlChangedSettings);
+			}
+			catch (SqlException vrlException)
+			{
+				MessageBox.Show(this, "Nie udało się zapisać ustawień: " + vrlException.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return false;
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Pole pozycji z numerem seryjnym jest dostępne tylko przy pobieraniu numeru seryjnego z dokumentu.
+		/// </summary>
+		private void frbitGetSerialNumberFromPosition_CheckedChanged(object sender, EventArgs e)
+		{
+			frintSerialNumberField.Enabled = frbitGetSerialNumberFromPosition.Checked;
+		}
+
+		/// <summary>
+		/// Uwagi ze zgłoszenia i ze zlecenia na protokole naprawy zależą od wyświetlania uwag na tym protokole.
+		/// </summary>
+		private void frbitRepairPrintoutNotes_CheckedChanged(object sender, EventArgs e)
+		{
+			frbitShowNotificationNotesOnRepairRpt.Enabled = frbitRepairPrintoutNotes.Checked;
+			frbitShowServiceNotesOnRepairRpt.Enabled = frbitRepairPrintoutNotes.Checked;
+		}
+
+		/// <summary>
+		/// Uwagi ze zgłoszenia na protokole przyjęcia do serwisu zależą od wyświetlania uwag na tym protokole.
+		/// </summary>
+		private void frbitServiceAcceptanceNotes_CheckedChanged(object sender, EventArgs e)
+		{
+			frbitShowNotificationNotesOnServiceRpt.Enabled = frbitServiceAcceptanceNotes.Checked;
+		}
+
+		/// <summary>
+		/// Jeden dokument RW przy zbiorczym zakańczaniu zleceń wymaga multiwyboru na liście zleceń.
+		/// </summary>
+		private void frbitEnableMultiChoiceOnOrderList_CheckedChanged(object sender, EventArgs e)
+		{
+			frbitCreateOneDocAtSummaryOperation.Enabled = frbitEnableMultiChoiceOnOrderList.Checked;
+		}
+
+		/// <summary>
+		/// Historia urządzenia jest pokazywana tylko przy wyszukiwaniu urządzeń po numerach seryjnych.
+		/// </summary>
+		private void frbitSearchDevicesBySerialNumbers_CheckedChanged(object sender, EventArgs e)
+		{
+			frbitShowDeviceHistory.Enabled = frbitSearchDevicesBySerialNumbers.Checked;
+		}
+
+		#region Magazyny serwisowe, powiadomienia (jeszcze bez obsługi)
+
+		/// <summary>
+		/// Dodaje do listy magazynów serwisowych magazyn wybrany spośród tych, których na niej nie ma; gdy takich nie ma, nic nie robi.
+		/// </summary>
+		private void btnAddWarehouse_Click(object sender, EventArgs e)
+		{
+			DataRow[] vrlServiceWarehouses = serwisDataSet.MagazynSerwisowy.Select();
+			zzsespMagazynListaBindingSource.Filter = vrlServiceWarehouses.Length == 0 ? null
+				: "mag_Id NOT IN (" + string.Join(",", vrlServiceWarehouses.Select(r => r["mag_Id"])) + ")";
+			if (zzsespMagazynListaBindingSource.Count == 0)
+				return;
+			using (Frm_SelectWarehouse vrlDialog = new Frm_SelectWarehouse(zzsespMagazynListaBindingSource))
+			{
+				if (vrlDialog.ShowDialog(this) != DialogResult.OK)
+					return;
+				DataRow vrlWarehouse = serwisDataSet.zzse_sp_Magazyn_Lista.Select("mag_Id = " + vrlDialog.WarehouseId)[0];
+				AddServiceWarehouse(vrlWarehouse["mag_Id"], vrlWarehouse["mag_Nazwa"], false);
+			}
+		}
+
+		/// <summary>
+		/// Usuwa z listy magazynów serwisowych zaznaczony magazyn.
+		/// </summary>
+		private void btnUsunMagazyn_Click(object sender, EventArgs e)
+		{
+			DataRow vrlRow = grvServiceWarehouses.GetFocusedDataRow();
+			if (vrlRow != null)
+				vrlRow.Delete();
+		}
+
+		/// <summary>
+		/// Zaznaczony magazyn serwisowy staje się jedynym domyślnym.
+		/// </summary>
+		private void btnDefaultWarehouse_Click(object sender, EventArgs e)
+		{
+			DataRow vrlDefault = grvServiceWarehouses.GetFocusedDataRow();
+			if (vrlDefault == null)
+				return;
+			foreach (DataRow vrlRow in serwisDataSet.MagazynSerwisowy.Select())
+				vrlRow["ms_domyslny"] = vrlRow == vrlDefault;
+		}
+
+		private void dodajToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			btnAddWarehouse_Click(sender, e);
+		}
+
+		private void usuńToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			btnUsunMagazyn_Click(sender, e);
+		}
+
+		private void ustawJakoDomyślnyToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			btnDefaultWarehouse_Click(sender, e);
+		}
+
+		/// <summary>
+		/// Prawy przycisk myszy zaznacza wiersz pod kursorem, zanim otworzy się menu kontekstowe.
+		/// </summary>
+		private void gridControl1_MouseDown(object sender, MouseEventArgs e)
+		{
+			if (e.Button != MouseButtons.Right)
+				return;
+			var vrlHitInfo = grvServiceWarehouses.CalcHitInfo(e.Location);
+			if (vrlHitInfo.InRow)
+				grvServiceWarehouses.FocusedRowHandle = vrlHitInfo.RowHandle;
+		}
+
+		/// <summary>
+		/// Dodaje wiersz do listy magazynów serwisowych okna.
+		/// </summary>
+		private void AddServiceWarehouse(object vrpWarehouseId, object vrpName, bool vrpDefault)
+		{
+			DataRow vrlRow = serwisDataSet.MagazynSerwisowy.NewRow();
+			vrlRow["mag_Id"] = vrpWarehouseId;
+			vrlRow["mag_nazwa"] = vrpName;
+			vrlRow["ms_domyslny"] = vrpDefault;
+			serwisDataSet.MagazynSerwisowy.Rows.Add(vrlRow);
+		}
+
+		/// <summary>
+		/// Pokazuje magazyny serwisowe zapisane w bazie; identyfikator magazynu wiersza trzyma kolumna mag_Id.
+		/// </summary>
+		private void LoadServiceWarehouses()
+		{
+			serwisDataSet.MagazynSerwisowy.Columns.Add("mag_Id", typeof(int));
+			foreach (ClE_ServiceWarehouse vrlWarehouse in new ClM_ServiceWarehouse().ServiceWarehouseList())
+				AddServiceWarehouse(vrlWarehouse.WarehouseId, vrlWarehouse.Name, vrlWarehouse.IsDefault);
+			serwisDataSet.MagazynSerwisowy.AcceptChanges();
+		}
+
+		/// <summary>
+		/// Zapisuje listę magazynów serwisowych, gdy zmieniła się od otwarcia okna; zwraca false, gdy zapis się nie powiódł.
+		/// </summary>
+		private bool SaveServiceWarehouses()
+		{
+			if (serwisDataSet.MagazynSerwisowy.GetChanges() == null)
+				return true;
+			try
+			{
+				new ClM_ServiceWarehouse().SaveServiceWarehouses(serwisDataSet.MagazynSerwisowy.Select()
+					.Select(r => new ClE_ServiceWarehouse { WarehouseId = (int)r["mag_Id"], IsDefault = (bool)r["ms_domyslny"] }));
+			}
+			catch (SqlException vrlException)
+			{
+				MessageBox.Show(this, "Nie udało się zapisać magazynów serwisowych: " + vrlException.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return false;
+			}
+			return true;
+		}
+
+		private void frbitSendMailAfterAcceptDeviceForService_CheckedChanged(object sender, EventArgs e)
+		{
+			btnMailTemplateAcceptDeviceForService.Enabled = frbitSendMailAfterAcceptDeviceForService.Checked;
+		}
+
+		private void frbitSendMailAfterAcceptForRepair_CheckedChanged(object sender, EventArgs e)
+		{
+			btnMailTemplateAcceptForRepair.Enabled = frbitSendMailAfterAcceptForRepair.Checked;
+		}
+
+		private void frbitSendMailAfterSendToExternalService_CheckedChanged(object sender, EventArgs e)
+		{
+			btnMailTemplateSendToExternalService.Enabled = frbitSendMailAfterSendToExternalService.Checked;
+		}
+
+		private void frbitSendMailAfterReceiveFromExternalService_CheckedChanged(object sender, EventArgs e)
+		{
+			btnMailTemplateReceiveFromExternalService.Enabled = frbitSendMailAfterReceiveFromExternalService.Checked;
+		}
+
+		private void frbitSendMailAfterFinishRepair_CheckedChanged(object sender, EventArgs e)
+		{
+			btnMailTemplateFinishRepair.Enabled = frbitSendMailAfterFinishRepair.Checked;
+		}
+
+		private void btnMailTemplateAcceptDeviceForService_Click(object sender, EventArgs e)
+		{
+			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.Mail, btnMailTemplateAcceptDeviceForService.Type))
+				vrlTemplate.ShowDialog(this);
+		}
+
+		private void btnMailTemplateAcceptForRepair_Click(object sender, EventArgs e)
+		{
+			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.Mail, btnMailTemplateAcceptForRepair.Type))
+				vrlTemplate.ShowDialog(this);
+		}
+
+		private void btnMailTemplateSendToExternalService_Click(object sender, EventArgs e)
+		{
+			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.Mail, btnMailTemplateSendToExternalService.Type))
+				vrlTemplate.ShowDialog(this);
+		}
+
+		private void btnMailTemplateReceiveFromExternalService_Click(object sender, EventArgs e)
+		{
+			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.Mail, btnMailTemplateReceiveFromExternalService.Type))
+				vrlTemplate.ShowDialog(this);
+		}
+
+		private void btnMailTemplateFinishRepair_Click(object sender, EventArgs e)
+		{
+			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.Mail, btnMailTemplateFinishRepair.Type))
+				vrlTemplate.ShowDialog(this);
+		}
+
+		private void btnMailTest_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				using (System.Net.Mail.MailMessage vrlMessage = new System.Net.Mail.MailMessage(frtxtMailAddress.Text, frtxtMailAddress.Text))
+				using (System.Net.Mail.SmtpClient vrlClient = new System.Net.Mail.SmtpClient(frtxtMailSMTP.Text, Convert.ToInt32(frtxtMailPortNumber.Text)))
+				{
+					vrlMessage.Subject = "Wiadomość testowa programu Serwis";
+					vrlMessage.Body = "Wiadomość testowa wysłana z ustawień programu Serwis." + Environment.NewLine + Environment.NewLine + frtxtMailSignature.Text;
+					if (frbitSendCopyToSender.Checked)
+						vrlMessage.CC.Add(frtxtMailAddress.Text);
+					vrlClient.EnableSsl = frbitEmailSMTPSecureLogin.Checked;
+					if (frtxtMailUser.Text.Length > 0)
+						vrlClient.Credentials = new System.Net.NetworkCredential(frtxtMailUser.Text, frtxtMailPassword.Text);
+					vrlClient.Send(vrlMessage);
+				}
+			}
+			catch (Exception vrlException)
+			{
+				MessageBox.Show(this, "Nie udało się wysłać wiadomości testowej: " + vrlException.GetBaseException().Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
+			MessageBox.Show(this, "Wiadomość testowa została wysłana na adres " + frtxtMailAddress.Text + ".", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+		}
+
+		private void frbitSMSAcceptDeviceForService_CheckedChanged(object sender, EventArgs e)
+		{
+			btnSMSTemplateAcceptDeviceForService.Enabled = frbitSendSMSAfterAcceptDeviceForService.Checked;
+		}
+
+		private void frbitSMSAcceptDeviceForRepair_CheckedChanged(object sender, EventArgs e)
+		{
+			btnSMSTemplateAcceptForRepair.Enabled = frbitSendSMSAfterAcceptForRepair.Checked;
+		}
+
+		private void frbitSMSSendToExternalService_CheckedChanged(object sender, EventArgs e)
+		{
+			btnSMSTemplateSendToExternalService.Enabled = frbitSendSMSAfterSendToExternalService.Checked;
+		}
+
+		private void frbitSMSReceiveFromExternalService_CheckedChanged(object sender, EventArgs e)
+		{
+			btnSMSTemplateReceiveFromExternalService.Enabled = frbitSendSMSAfterReceiveFromExternalService.Checked;
+		}
+
+		private void frbitSMSFinishRepair_CheckedChanged(object sender, EventArgs e)
+		{
+			btnSMSTemplateFinishRepair.Enabled = frbitSendSMSAfterFinishRepair.Checked;
+		}
+
+		private void btnSMSTemplateAcceptDeviceForService_Click(object sender, EventArgs e)
+		{
+			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.SMS, btnSMSTemplateAcceptDeviceForService.Type))
+				vrlTemplate.ShowDialog(this);
+		}
+
+		private void btnSMSTemplateAcceptForRepair_Click(object sender, EventArgs e)
+		{
+			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.SMS, btnSMSTemplateAcceptForRepair.Type))
+				vrlTemplate.ShowDialog(this);
+		}
+
+		private void btnSMSTemplateSendToExternalService_Click(object sender, EventArgs e)
+		{
+			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.SMS, btnSMSTemplateSendToExternalService.Type))
+				vrlTemplate.ShowDialog(this);
+		}
+
+		private void btnSMSTemplateReceiveFromExternalService_Click(object sender, EventArgs e)
+		{
+			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.SMS, btnSMSTemplateReceiveFromExternalService.Type))
+				vrlTemplate.ShowDialog(this);
+		}
+
+		private void btnSMSTemplateFinishRepair_Click(object sender, EventArgs e)
+		{
+			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.SMS, btnSMSTemplateFinishRepair.Type))
+				vrlTemplate.ShowDialog(this);
+		}
+
+		private void frtxtSMSGate_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			SMSGateHelper vrlGate = SMSGateHelper.GateList().FirstOrDefault(g => g.SMSGate == Convert.ToString(frtxtSMSGate.EditValue));
+			frtxtSMSLogin.Enabled = vrlGate != null;
+			frtxtSMSPassword.Enabled = vrlGate != null;
+			frintSMSSendingMethod.Enabled = vrlGate != null && vrlGate.UsesSendingMethod;
+			frbitSMSConfirmedName.Enabled = vrlGate != null && vrlGate.UsesSenderName;
+			frbitSMSConfirmedName_CheckedChanged(frbitSMSConfirmedName, EventArgs.Empty);
+		}
+
+		private void frbitSMSConfirmedName_CheckedChanged(object sender, EventArgs e)
+		{
+			frtxtSMSSenderName.Enabled = frbitSMSConfirmedName.Enabled && frbitSMSConfirmedName.Checked;
+		}
+
+		#endregion
 	}
 }
