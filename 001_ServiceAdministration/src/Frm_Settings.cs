@@ -23,6 +23,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using Serwis.Administration.Entity;
 using Serwis.Administration.Utility;
+using Serwis.Controls.ExtensionsButtons;
 using elmeTia.Document.Category.Business;
 using elmeTia.Document.Utilities;
 
@@ -798,7 +799,7 @@ namespace Service.Administration
 			frbitShowDeviceHistory.Enabled = frbitSearchDevicesBySerialNumbers.Checked;
 		}
 
-		#region Magazyny serwisowe, powiadomienia (jeszcze bez obsługi)
+		#region Magazyny serwisowe, powiadomienia
 
 		/// <summary>
 		/// Dodaje do listy magazynów serwisowych magazyn wybrany spośród tych, których na niej nie ma; gdy takich nie ma, nic nie robi.
@@ -881,11 +882,10 @@ namespace Service.Administration
 		}
 
 		/// <summary>
-		/// Pokazuje magazyny serwisowe zapisane w bazie; identyfikator magazynu wiersza trzyma kolumna mag_Id.
+		/// Pokazuje magazyny serwisowe zapisane w bazie.
 		/// </summary>
 		private void LoadServiceWarehouses()
 		{
-			serwisDataSet.MagazynSerwisowy.Columns.Add("mag_Id", typeof(int));
 			foreach (ClE_ServiceWarehouse vrlWarehouse in new ClM_ServiceWarehouse().ServiceWarehouseList())
 				AddServiceWarehouse(vrlWarehouse.WarehouseId, vrlWarehouse.Name, vrlWarehouse.IsDefault);
 			serwisDataSet.MagazynSerwisowy.AcceptChanges();
@@ -938,32 +938,27 @@ namespace Service.Administration
 
 		private void btnMailTemplateAcceptDeviceForService_Click(object sender, EventArgs e)
 		{
-			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.Mail, btnMailTemplateAcceptDeviceForService.Type))
-				vrlTemplate.ShowDialog(this);
+			ShowTemplate(E_TemplateChannel.Mail, btnMailTemplateAcceptDeviceForService);
 		}
 
 		private void btnMailTemplateAcceptForRepair_Click(object sender, EventArgs e)
 		{
-			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.Mail, btnMailTemplateAcceptForRepair.Type))
-				vrlTemplate.ShowDialog(this);
+			ShowTemplate(E_TemplateChannel.Mail, btnMailTemplateAcceptForRepair);
 		}
 
 		private void btnMailTemplateSendToExternalService_Click(object sender, EventArgs e)
 		{
-			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.Mail, btnMailTemplateSendToExternalService.Type))
-				vrlTemplate.ShowDialog(this);
+			ShowTemplate(E_TemplateChannel.Mail, btnMailTemplateSendToExternalService);
 		}
 
 		private void btnMailTemplateReceiveFromExternalService_Click(object sender, EventArgs e)
 		{
-			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.Mail, btnMailTemplateReceiveFromExternalService.Type))
-				vrlTemplate.ShowDialog(this);
+			ShowTemplate(E_TemplateChannel.Mail, btnMailTemplateReceiveFromExternalService);
 		}
 
 		private void btnMailTemplateFinishRepair_Click(object sender, EventArgs e)
 		{
-			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.Mail, btnMailTemplateFinishRepair.Type))
-				vrlTemplate.ShowDialog(this);
+			ShowTemplate(E_TemplateChannel.Mail, btnMailTemplateFinishRepair);
 		}
 
 		private void btnMailTest_Click(object sender, EventArgs e)
@@ -1018,31 +1013,35 @@ namespace Service.Administration
 
 		private void btnSMSTemplateAcceptDeviceForService_Click(object sender, EventArgs e)
 		{
-			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.SMS, btnSMSTemplateAcceptDeviceForService.Type))
-				vrlTemplate.ShowDialog(this);
+			ShowTemplate(E_TemplateChannel.SMS, btnSMSTemplateAcceptDeviceForService);
 		}
 
 		private void btnSMSTemplateAcceptForRepair_Click(object sender, EventArgs e)
 		{
-			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.SMS, btnSMSTemplateAcceptForRepair.Type))
-				vrlTemplate.ShowDialog(this);
+			ShowTemplate(E_TemplateChannel.SMS, btnSMSTemplateAcceptForRepair);
 		}
 
 		private void btnSMSTemplateSendToExternalService_Click(object sender, EventArgs e)
 		{
-			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.SMS, btnSMSTemplateSendToExternalService.Type))
-				vrlTemplate.ShowDialog(this);
+			ShowTemplate(E_TemplateChannel.SMS, btnSMSTemplateSendToExternalService);
 		}
 
 		private void btnSMSTemplateReceiveFromExternalService_Click(object sender, EventArgs e)
 		{
-			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.SMS, btnSMSTemplateReceiveFromExternalService.Type))
-				vrlTemplate.ShowDialog(this);
+			ShowTemplate(E_TemplateChannel.SMS, btnSMSTemplateReceiveFromExternalService);
 		}
 
 		private void btnSMSTemplateFinishRepair_Click(object sender, EventArgs e)
 		{
-			using (Frm_Template vrlTemplate = new Frm_Template(E_TemplateChannel.SMS, btnSMSTemplateFinishRepair.Type))
+			ShowTemplate(E_TemplateChannel.SMS, btnSMSTemplateFinishRepair);
+		}
+
+		/// <summary>
+		/// Otwiera do edycji szablon kanału o typie przycisku.
+		/// </summary>
+		private void ShowTemplate(E_TemplateChannel vrpChannel, Cl_SimpleButtonType vrpButton)
+		{
+			using (Frm_Template vrlTemplate = new Frm_Template(vrpChannel, vrpButton.Type))
 				vrlTemplate.ShowDialog(this);
 		}
 

@@ -10,6 +10,7 @@ using DevExpress.XtraTab;
 using elmeTia.Document.Utilities;
 using Service.Administration;
 using Xunit;
+using static elmeTia.Tests.Administration.Cl_SettingsWindow;
 
 namespace elmeTia.Tests.Administration
 {
@@ -26,25 +27,6 @@ namespace elmeTia.Tests.Administration
         {
             vrcFixture = vrpFixture;
             vrcFixture.Execute("DELETE FROM set_Setting;");
-        }
-
-        private static Frm_Settings Open()
-        {
-            Frm_Settings vrlForm = new Frm_Settings();
-            vrlForm.Show();
-            Application.DoEvents();
-            return vrlForm;
-        }
-
-        private static T Find<T>(Control vrpForm, string vrpName) where T : Control
-        {
-            return (T)vrpForm.Controls.Find(vrpName, true).Single();
-        }
-
-        private static void Press(Control vrpForm, string vrpButton)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Control>(vrpForm, vrpButton), new object[] { EventArgs.Empty });
-            Application.DoEvents();
         }
 
         /// <summary>

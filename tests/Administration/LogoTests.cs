@@ -9,6 +9,7 @@ using elmeTia.Tests.Files;
 using Serwis.Controls.Image;
 using Service.Administration;
 using Xunit;
+using static elmeTia.Tests.Administration.Cl_SettingsWindow;
 
 namespace elmeTia.Tests.Administration
 {
@@ -29,14 +30,6 @@ namespace elmeTia.Tests.Administration
                 "DELETE FROM obj_ObjectFile WHERE oof_obtype = 2;");
         }
 
-        private static Frm_Settings Open()
-        {
-            Frm_Settings vrlForm = new Frm_Settings();
-            vrlForm.Show();
-            Application.DoEvents();
-            return vrlForm;
-        }
-
         private static Cl_Image Logo(Form vrpForm)
         {
             return (Cl_Image)vrpForm.Controls.Find("vruLogo", true).Single();
@@ -45,12 +38,6 @@ namespace elmeTia.Tests.Administration
         private static Size? Shown(Form vrpForm)
         {
             return ((PictureBox)Logo(vrpForm).Controls.Find("pctImage", true).Single()).Image?.Size;
-        }
-
-        private static void Press(Control vrpParent, string vrpButton)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(vrpParent.Controls.Find(vrpButton, true).Single(), new object[] { EventArgs.Empty });
-            Application.DoEvents();
         }
 
         private static string Picture(int vrpWidth, int vrpHeight)

@@ -11,6 +11,7 @@ using DevExpress.XtraEditors;
 using elmeTia.Tests.Files;
 using Service.Administration;
 using Xunit;
+using static elmeTia.Tests.Administration.Cl_SettingsWindow;
 
 namespace elmeTia.Tests.Administration
 {
@@ -26,19 +27,6 @@ namespace elmeTia.Tests.Administration
         {
             vrcFixture = vrpFixture;
             vrcFixture.Execute("DELETE FROM set_Setting; DELETE FROM tpl_Template;");
-        }
-
-        private static Frm_Settings Open()
-        {
-            Frm_Settings vrlForm = new Frm_Settings();
-            vrlForm.Show();
-            Application.DoEvents();
-            return vrlForm;
-        }
-
-        private static T Find<T>(Control vrpForm, string vrpName) where T : Control
-        {
-            return (T)vrpForm.Controls.Find(vrpName, true).Single();
         }
 
         /// <summary>

@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTab;
 using Service.Administration;
 using Xunit;
+using static elmeTia.Tests.Administration.Cl_SettingsWindow;
 
 namespace elmeTia.Tests.Administration
 {
@@ -30,16 +31,10 @@ namespace elmeTia.Tests.Administration
 
         private static Frm_Settings Open()
         {
-            Frm_Settings vrlForm = new Frm_Settings();
-            vrlForm.Show();
+            Frm_Settings vrlForm = Cl_SettingsWindow.Open();
             Find<XtraTabControl>(vrlForm, "tabSettings").SelectedTabPage = Find<XtraTabPage>(vrlForm, "tabWarehouse");
             Application.DoEvents();
             return vrlForm;
-        }
-
-        private static T Find<T>(Control vrpForm, string vrpName) where T : Control
-        {
-            return (T)vrpForm.Controls.Find(vrpName, true).Single();
         }
 
         private static DataGridView Grid(Control vrpForm)

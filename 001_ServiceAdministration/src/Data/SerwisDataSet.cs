@@ -15,7 +15,7 @@ namespace Serwis
             Tables.Add(new DataTable("zzse_sp_CechyTowarowLista_Pobierz") { Columns = { new DataColumn("grt_Id", typeof(int)), new DataColumn("grt_Nazwa") } });
             Tables.Add(new DataTable("zzse_sp_MagazynyPobierz") { Columns = { new DataColumn("mag_Id", typeof(int)), new DataColumn("mag_Nazwa") } });
             Tables.Add(new DataTable("zzse_sp_Magazyn_Lista") { Columns = { new DataColumn("mag_Id", typeof(int)), new DataColumn("mag_Nazwa") } });
-            Tables.Add(new DataTable("MagazynSerwisowy") { Columns = { new DataColumn("mag_nazwa"), new DataColumn("ms_domyslny", typeof(bool)) } });
+            Tables.Add(new DataTable("MagazynSerwisowy") { Columns = { new DataColumn("mag_Id", typeof(int)), new DataColumn("mag_nazwa"), new DataColumn("ms_domyslny", typeof(bool)) } });
             Tables.Add(new DataTable("zzse_sp_WysylkaZewWyborUslugi_Lista") { Columns = { new DataColumn("tw_Id", typeof(int)), new DataColumn("tw_Nazwa") } });
             Tables.Add(new DataTable("poziomyCen") { Columns = { new DataColumn("id", typeof(int)), new DataColumn("nazwa") } });
             Tables.Add(new DataTable("zzse_sp_Priorytet_Lista") { Columns = { new DataColumn("pr_id", typeof(int)), new DataColumn("pr_nazwa") } });
