@@ -31,7 +31,7 @@ INSERT INTO doc_PoziomCen (Id, Name) VALUES (1, 'Detaliczna'), (2, 'Hurtowa'), (
 INSERT INTO doc_Kategoria (kat_Id, kat_Nazwa, kat_Podtytul, kat_Typ)
 VALUES (1, 'Przesunięcia serwisu', 'Między magazynami', 2), (2, 'Wydania serwisowe', 'Części do napraw', 7);
 INSERT INTO doc_DokumentDefiniowalny (dd_Id, dd_Nazwa, dd_Symbol, dd_Typ, dd_Podtyp)
-VALUES (1, 'Protokół wydania urządzenia', 'PWU', 7, 0), (2, 'Faktura serwisowa', 'FSS', 2, 0);";
+VALUES (1, 'Protokół wydania urządzenia', 'PWU', 7, 0), (2, 'Faktura serwisowa', 'FSS', 5, 0);";
 
         public static int Run(string vrpConnectionString)
         {

@@ -67,7 +67,7 @@ namespace elmeTia.Tests.Administration
                 "INSERT OR REPLACE INTO zzse_Sesja VALUES (7113, 'Anna Nowak', 'SERWIS-PC', '2024-05-06 08:00:00');" +
                 "INSERT OR REPLACE INTO doc_Kategoria VALUES (7114, 'Sprzedaż serwisowa', NULL, " + (int)E_Type.FS + ")," +
                 " (7115, 'Rozchód części', NULL, " + (int)E_Type.RW + "), (7116, 'Wydanie naprawy', NULL, " + (int)E_Type.WZ + ")," +
-                " (7117, 'Paragon serwisowy', NULL, " + (int)E_Type.PA + "), (7118, 'Przesunięcie serwisowe', NULL, 2);");
+                " (7117, 'Paragon serwisowy', NULL, " + (int)E_Type.PA + "), (7118, 'Przesunięcie serwisowe', NULL, " + (int)E_Type.MM + ");");
             using (Frm_Settings vrlForm = Open())
             {
                 XtraTabControl vrlTabs = Find<XtraTabControl>(vrlForm, "tabSettings");

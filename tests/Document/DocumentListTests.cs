@@ -38,7 +38,7 @@ INSERT INTO doc_PoziomCen (Id, Name) VALUES (1501, 'Detaliczna'), (1502, 'Hurtow
 INSERT INTO doc_Kategoria (kat_Id, kat_Nazwa, kat_Podtytul, kat_Typ)
 VALUES (1601, 'Przesunięcia', 'MM', 2), (1602, 'Wydania', 'WZ', 7), (1603, 'Rozchody', 'RW', 9);
 INSERT INTO doc_DokumentDefiniowalny (dd_Id, dd_Nazwa, dd_Symbol, dd_Typ, dd_Podtyp)
-VALUES (0, 'Pusty', 'BRAK-TEST', 7, 0), (1701, 'Protokół wydania', 'PW-TEST', 7, 0), (1702, 'Faktura serwisowa', 'FS-TEST', 2, 1);");
+VALUES (0, 'Pusty', 'BRAK-TEST', 7, 0), (1701, 'Protokół wydania', 'PW-TEST', 7, 0), (1702, 'Faktura serwisowa', 'FS-TEST', 5, 1);");
         }
 
         [Fact]
