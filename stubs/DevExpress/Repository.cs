@@ -4,7 +4,6 @@
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using System.Linq;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
@@ -48,7 +47,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
         public RepositoryItemPopupBase() => Buttons.Add(new EditorButton(ButtonPredefines.Combo));
-        public bool PopupSizeable { get; set; }
     }
 
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
@@ -101,7 +99,7 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Simple, RegEx, Numeric, DateTime }
+    public enum MaskType { None, RegEx }
 
     /// <summary>Input mask of a text edit; a RegEx mask refuses text it does not match.</summary>
     public class MaskProperties
@@ -117,16 +115,15 @@ namespace DevExpress.XtraEditors.Mask
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Combo, Ellipsis, Delete, Close, Right, Left, Up, Down, OK, Plus, Minus, Search, Clear }
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum ButtonPredefines { Combo, Right }
+    public enum BorderStyles { Default, NoBorder }
+    public enum TextEditStyles { Standard, DisableTextEditor }
 
     public class EditorButtonImageOptions : ImageOptions { }
 
     /// <summary>A button of a button edit.</summary>
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines vrpKind) { Kind = vrpKind; }
 
         public EditorButton(ButtonPredefines vrpKind, string vrpCaption, int vrpWidth, bool vrpEnabled, bool vrpVisible, bool vrpIsLeft,
@@ -134,15 +131,12 @@ namespace DevExpress.XtraEditors.Controls
             SerializableAppearanceObject vrpAppearanceHovered, SerializableAppearanceObject vrpAppearancePressed,
             SerializableAppearanceObject vrpAppearanceDisabled, string vrpToolTip, object vrpTag, object vrpSuperTip, ToolTipAnchor vrpToolTipAnchor)
         {
-            Kind = vrpKind; Caption = vrpCaption; Width = vrpWidth; Enabled = vrpEnabled; Visible = vrpVisible; ImageOptions = vrpImageOptions;
+            Kind = vrpKind; Caption = vrpCaption; Visible = vrpVisible;
         }
 
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; }
-        public int Width { get; set; } = -1;
-        public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
-        public EditorButtonImageOptions ImageOptions { get; set; }
     }
 
     /// <summary>Buttons of a button edit; the edit shows them again when they change.</summary>
@@ -151,17 +145,7 @@ namespace DevExpress.XtraEditors.Controls
         public event EventHandler CollectionChanged;
         public void AddRange(EditorButton[] vrpButtons) { foreach (EditorButton vrlButton in vrpButtons) Add(vrlButton); }
         protected override void InsertItem(int vrpIndex, EditorButton vrpItem) { base.InsertItem(vrpIndex, vrpItem); CollectionChanged?.Invoke(this, EventArgs.Empty); }
-        protected override void RemoveItem(int vrpIndex) { base.RemoveItem(vrpIndex); CollectionChanged?.Invoke(this, EventArgs.Empty); }
-        protected override void ClearItems() { base.ClearItems(); CollectionChanged?.Invoke(this, EventArgs.Empty); }
     }
-
-    public class ButtonPressedEventArgs : EventArgs
-    {
-        public ButtonPressedEventArgs(EditorButton vrpButton) { Button = vrpButton; }
-        public EditorButton Button { get; }
-    }
-
-    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
     /// <summary>A column of a lookup's drop-down.</summary>
     public class LookUpColumnInfo
@@ -172,19 +156,15 @@ namespace DevExpress.XtraEditors.Controls
             bool vrpVisible, HorzAlignment vrpAlignment, DevExpress.Data.ColumnSortOrder vrpSortOrder, DefaultBoolean vrpAllowSort)
             : this(vrpFieldName, vrpCaption)
         {
-            Width = vrpWidth; Visible = vrpVisible;
         }
 
         public string FieldName { get; set; }
         public string Caption { get; set; }
-        public int Width { get; set; } = 20;
-        public bool Visible { get; set; } = true;
     }
 
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
     {
         public void AddRange(LookUpColumnInfo[] vrpColumns) { foreach (LookUpColumnInfo vrlColumn in vrpColumns) Add(vrlColumn); }
-        public LookUpColumnInfo this[string vrpFieldName] => this.FirstOrDefault(c => c.FieldName == vrpFieldName);
     }
 
     /// <summary>Items of a combo box edit.</summary>
@@ -194,14 +174,11 @@ namespace DevExpress.XtraEditors.Controls
         internal ComboBoxItemCollection(Action vrpChanged) { changed = vrpChanged; }
         public void AddRange(object[] vrpItems) { foreach (object vrlItem in vrpItems) Items.Add(vrlItem); changed(); }
         protected override void InsertItem(int vrpIndex, object vrpItem) { base.InsertItem(vrpIndex, vrpItem); changed(); }
-        protected override void RemoveItem(int vrpIndex) { base.RemoveItem(vrpIndex); changed(); }
-        protected override void ClearItems() { base.ClearItems(); changed(); }
     }
 
     /// <summary>An option of a radio group: its value and its shown text.</summary>
     public class RadioGroupItem
     {
-        public RadioGroupItem() { }
         public RadioGroupItem(object vrpValue, string vrpDescription) { Value = vrpValue; Description = vrpDescription; }
         public object Value { get; set; }
         public string Description { get; set; }
@@ -213,7 +190,6 @@ namespace DevExpress.XtraEditors.Controls
         internal RadioGroupItemCollection(Action vrpChanged) { changed = vrpChanged; }
         public void AddRange(RadioGroupItem[] vrpItems) { foreach (RadioGroupItem vrlItem in vrpItems) Items.Add(vrlItem); changed(); }
         protected override void InsertItem(int vrpIndex, RadioGroupItem vrpItem) { base.InsertItem(vrpIndex, vrpItem); changed(); }
-        protected override void ClearItems() { base.ClearItems(); changed(); }
 
         /// <summary>Index of the item with the value; items without a value stand for their index.</summary>
         public int IndexOfValue(object vrpValue)
@@ -236,9 +212,8 @@ namespace DevExpress.XtraEditors.Drawing
 
 namespace DevExpress.XtraEditors.ViewInfo
 {
-    /// <summary>Layout information of an editor kind, kept by the registry.</summary>
-    public class BaseEditViewInfo { }
-    public class PopupContainerEditViewInfo : BaseEditViewInfo { }
+    /// <summary>Layout information of an editor kind; the stand-in's editors are laid out by their Windows Forms controls.</summary>
+    public class PopupContainerEditViewInfo { }
 }
 
 namespace DevExpress.XtraEditors.Registrator
@@ -247,8 +222,7 @@ namespace DevExpress.XtraEditors.Registrator
     [AttributeUsage(AttributeTargets.Class)]
     public class UserRepositoryItemAttribute : Attribute
     {
-        public UserRepositoryItemAttribute(string vrpRegistrationMethodName) { RegistrationMethodName = vrpRegistrationMethodName; }
-        public string RegistrationMethodName { get; }
+        public UserRepositoryItemAttribute(string vrpRegistrationMethodName) { }
     }
 
     /// <summary>An editor kind: its name, editor type and settings type.</summary>
@@ -256,15 +230,12 @@ namespace DevExpress.XtraEditors.Registrator
     {
         public EditorClassInfo(string vrpName, Type vrpEditorType, Type vrpPropertiesType, Type vrpViewInfoType, Drawing.BaseEditPainter vrpPainter, bool vrpDesignTimeVisible)
         {
-            Name = vrpName; EditorType = vrpEditorType; PropertiesType = vrpPropertiesType; ViewInfoType = vrpViewInfoType; Painter = vrpPainter; DesignTimeVisible = vrpDesignTimeVisible;
+            Name = vrpName; EditorType = vrpEditorType; PropertiesType = vrpPropertiesType;
         }
 
         public string Name { get; }
         public Type EditorType { get; }
         public Type PropertiesType { get; }
-        public Type ViewInfoType { get; }
-        public Drawing.BaseEditPainter Painter { get; }
-        public bool DesignTimeVisible { get; }
     }
 
     /// <summary>Editor kinds by name; a name is held once.</summary>
@@ -290,7 +261,7 @@ namespace DevExpress.XtraEditors.Registrator
             Add("RadioGroup", typeof(RadioGroup), typeof(RepositoryItemRadioGroup));
         }
 
-        void Add(string vrpName, Type vrpEditor, Type vrpProperties) => Editors.Add(new EditorClassInfo(vrpName, vrpEditor, vrpProperties, typeof(ViewInfo.BaseEditViewInfo), new Drawing.BaseEditPainter(), true));
+        void Add(string vrpName, Type vrpEditor, Type vrpProperties) => Editors.Add(new EditorClassInfo(vrpName, vrpEditor, vrpProperties, null, null, true));
 
         public EditorClassInfoCollection Editors { get; } = new EditorClassInfoCollection();
 

@@ -6,10 +6,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public enum HorzAlignment { Default, Near, Center, Far }
-    public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum DefaultBoolean { True, False, Default }
-    public enum ToolTipAnchor { Default, BoundsCenter, Cursor, Object }
+    public enum HorzAlignment { Default, Near, Center }
+    public enum FormatType { None, DateTime }
+    public enum DefaultBoolean { Default }
+    public enum ToolTipAnchor { Default }
 
     public class AppearanceOptions
     {

@@ -12,7 +12,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, MiddleCenter, MiddleLeft, MiddleRight, TopCenter, BottomCenter }
+    public enum ImageLocation { Default, MiddleCenter }
 
     /// <summary>Base of the suite's controls: a Windows Forms control with a tool tip text.</summary>
     public class BaseControl : Control, ISupportInitialize
@@ -125,8 +125,6 @@ namespace DevExpress.XtraEditors
         public override string EditorTypeName => "ButtonEdit";
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
 
-        public event ButtonPressedEventHandler ButtonClick;
-
         void ShowButtons()
         {
             buttons.Controls.Clear();
@@ -142,7 +140,7 @@ namespace DevExpress.XtraEditors
 
         protected virtual bool ShowsButton(EditorButton vrpButton) => true;
 
-        protected virtual void OnClickButton(EditorButton vrpButton) => ButtonClick?.Invoke(this, new ButtonPressedEventArgs(vrpButton));
+        protected virtual void OnClickButton(EditorButton vrpButton) { }
     }
 
     /// <summary>Button edit with a popup opened by its drop-down (Combo) button.</summary>
@@ -186,14 +184,9 @@ namespace DevExpress.XtraEditors
     /// <summary>The panel shown in a PopupContainerEdit's popup.</summary>
     public class PopupContainerControl : Panel { }
 
-    public class LookUpEditBase : PopupBaseEdit
-    {
-        public new RepositoryItemLookUpEditBase Properties => (RepositoryItemLookUpEditBase)base.Properties;
-    }
-
     /// <summary>Lookup edit: a drop-down over Properties.DataSource showing DisplayMember; EditValue is
     /// the ValueMember of the chosen row and NullText is shown while nothing is chosen.</summary>
-    public class LookUpEdit : LookUpEditBase
+    public class LookUpEdit : PopupBaseEdit
     {
         readonly System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
         IBindingList boundList;
@@ -284,7 +277,6 @@ namespace DevExpress.XtraEditors
 
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); CheckedChanged?.Invoke(this, EventArgs.Empty); }
         protected override void ShowValue() { Box.Checked = Checked; Box.Text = Properties.Caption; }
-        public override string Text { get => Inner == null ? "" : Properties.Caption; set { if (Inner != null) Properties.Caption = value; } }
     }
 
     /// <summary>Combo box edit: a drop-down of Properties.Items; EditValue is the chosen item or the typed text.</summary>

@@ -114,7 +114,6 @@ namespace DevExpress.XtraGrid.Columns
     public class GridColumnCollection : Collection<GridColumn>
     {
         public void AddRange(GridColumn[] vrpColumns) { foreach (GridColumn vrlColumn in vrpColumns) Add(vrlColumn); }
-        public GridColumn this[string vrpFieldName] => this.FirstOrDefault(c => c.FieldName == vrpFieldName);
     }
 
     /// <summary>A column the view sorts its rows by.</summary>
@@ -176,7 +175,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum DrawFocusRectStyle { None }
 
     public class GridOptionsSelection
     {
@@ -230,7 +229,6 @@ namespace DevExpress.XtraTab
         internal XtraTabPageCollection(XtraTabControl vrpOwner) { owner = vrpOwner; }
         public void AddRange(XtraTabPage[] vrpPages) { foreach (XtraTabPage vrlPage in vrpPages) Add(vrlPage); }
         protected override void InsertItem(int vrpIndex, XtraTabPage vrpPage) { base.InsertItem(vrpIndex, vrpPage); owner.Controls.Add(vrpPage); owner.ShowPages(); }
-        protected override void RemoveItem(int vrpIndex) { owner.Controls.Remove(this[vrpIndex]); base.RemoveItem(vrpIndex); owner.ShowPages(); }
     }
 
     /// <summary>Tab control: a header button per visible page (in rows), the selected page below.</summary>
