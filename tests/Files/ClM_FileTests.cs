@@ -117,6 +117,24 @@ namespace elmeTia.Tests.Files
             Assert.Single(vrlMessages);
             Assert.Equal(vrlCount, FileCount());
             Assert.Empty(List(6004));
+
+            // Replacing, the file step fails (the database refuses the new file): the old file and
+            // its link stay.
+            ClE_ObjectFile vrlStored = NewFile(6005, "Stara wersja");
+            ClM_File.Save(Connection, vrlStored);
+            vrlStored.FileIdToRemove = vrlStored.FileId;
+            vrlStored.FileId = 0;
+            vrlStored.File = NewContent("Odrzucona wersja");
+            vrcFixture.Execute("CREATE TRIGGER tr_RefuseFile BEFORE INSERT ON obj_File BEGIN SELECT RAISE(ABORT, 'Brak miejsca'); END");
+            try
+            {
+                Assert.Single(Cl_MessageBoxes.Capture(() => ClM_File.Save(Connection, vrlStored)));
+            }
+            finally
+            {
+                vrcFixture.Execute("DROP TRIGGER tr_RefuseFile");
+            }
+            Assert.Equal("Stara wersja", Content(Assert.Single(List(6005)).FileId));
         }
     }
 }
