@@ -843,10 +843,10 @@ namespace Service.Administration
             // 
             this.frinfoAdditionalAddresses.BackColor = System.Drawing.Color.Transparent;
             this.frinfoAdditionalAddresses.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("frinfoAdditionalAddresses.BackgroundImage")));
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeWarehouseWarrantyNotificationTabs();
+            this.InitializeSmsCategoryPrintAdvancedTabs();
+            this.InitializeRepairOrderDeviceTabs();
+            this.EndInitializeComponent();
         }
 
         /// <summary>

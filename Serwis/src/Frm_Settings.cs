@@ -37,7 +37,7 @@ namespace Service.Administration
 		/// <summary>
 		/// Metoda odpowiedzialna za inicjalizację komponentów graficznych okna i rejestrację zdarzeń. 
 		/// </summary>
-		private void InitializeComponentPart2()
+		private void InitializeWarehouseWarrantyNotificationTabs()
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(Frm_Settings));
 			((Control)frinfoAdditionalAddresses).BackgroundImageLayout = ImageLayout.Center;

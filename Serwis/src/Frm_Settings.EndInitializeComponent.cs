@@ -27,7 +27,7 @@ namespace Service.Administration
         /// property changes, and ResumeLayout(false) re-enables layout without running it, so only
         /// groups followed by PerformLayout are laid out here.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void EndInitializeComponent()
         {
             ((System.ComponentModel.ISupportInitialize)this.zzsespGwarancjePolaWlasneBindingSource).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.clCategoryBindingSourcePAi).EndInit();

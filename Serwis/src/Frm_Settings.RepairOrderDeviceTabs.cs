@@ -25,15 +25,12 @@ namespace Service.Administration
     /// </summary>
     public partial class Frm_Settings : Frm_BaseAdministration, I_Administration
     {
-        #region [ components ] Component part of designer
-
         /// <summary>
-        /// Must run after the other designer parts, since its EndInit and ResumeLayout calls finish
-        /// initializing the binding sources, data set and tab control. The SetChildIndex sequence
-        /// leaves tabSettings topmost, above btnSave and btnCancel.
+        /// Sets the rest of the repairs tab, the orders and devices tabs and the window itself, then
+        /// ends the initialisation of the tab control, the data set and the first binding sources.
+        /// The SetChildIndex sequence leaves tabSettings topmost, above btnSave and btnCancel.
         /// </summary>
-        private void InitializeComponentPart4()
-        #region [ designer code ]
+        private void InitializeRepairOrderDeviceTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm_Settings));
             this.gpcRepairsParts.Controls.Add(this.frinfoProductsWithoutQuantity);
@@ -738,7 +735,5 @@ namespace Service.Administration
             this.cmnMagazynSerwMenu.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.magazynSerwisowyBindingSource)).EndInit();
         }
-        #endregion 
-        #endregion
     }
 }

@@ -2,7 +2,7 @@ namespace Service.Administration
 {
     public partial class Frm_Settings
     {
-        private void InitializeComponentPart3()
+        private void InitializeSmsCategoryPrintAdvancedTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm_Settings));
             DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions1 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
