@@ -649,7 +649,7 @@ namespace Service.Administration
             // 
             this.frintWarrantyOwnField.Location = new System.Drawing.Point(170, 30);
             this.frintWarrantyOwnField.Name = "frintWarrantyOwnField";
-            this.frintWarrantyOwnField.ObjectType = ((elmeTia.Dictionary.ExtendedOwnField.Utilities.E_ExtendedOwnFieldType)(-14));
+            this.frintWarrantyOwnField.ObjectType = elmeTia.Dictionary.ExtendedOwnField.Utilities.E_ExtendedOwnFieldType.Product;
             this.frintWarrantyOwnField.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.frintWarrantyOwnField.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {

@@ -138,7 +138,7 @@ namespace Service.Administration
             this.frbitSendSMSAfterFinishRepair.Properties.Caption = "Zakończeniu naprawy";
             this.frbitSendSMSAfterFinishRepair.Size = new System.Drawing.Size(138, 20);
             this.frbitSendSMSAfterFinishRepair.TabIndex = 12;
-            this.frbitSendSMSAfterFinishRepair.CheckedChanged += new System.EventHandler(this.frbitSMSFinishRepair_CheckedChanged);
+            this.frbitSendSMSAfterFinishRepair.CheckedChanged += new System.EventHandler(this.frbitSendSMSAfterFinishRepair_CheckedChanged);
             //
             // frbitSendSMSAfterReceiveFromExternalService
             //
@@ -147,7 +147,7 @@ namespace Service.Administration
             this.frbitSendSMSAfterReceiveFromExternalService.Properties.Caption = "Przyjęciu z serwisu zewnętrznego";
             this.frbitSendSMSAfterReceiveFromExternalService.Size = new System.Drawing.Size(187, 20);
             this.frbitSendSMSAfterReceiveFromExternalService.TabIndex = 13;
-            this.frbitSendSMSAfterReceiveFromExternalService.CheckedChanged += new System.EventHandler(this.frbitSMSReceiveFromExternalService_CheckedChanged);
+            this.frbitSendSMSAfterReceiveFromExternalService.CheckedChanged += new System.EventHandler(this.frbitSendSMSAfterReceiveFromExternalService_CheckedChanged);
             //
             // frbitSendSMSAfterSendToExternalService
             //
@@ -156,7 +156,7 @@ namespace Service.Administration
             this.frbitSendSMSAfterSendToExternalService.Properties.Caption = "Wysłaniu do serwisu zewnętrnego";
             this.frbitSendSMSAfterSendToExternalService.Size = new System.Drawing.Size(187, 20);
             this.frbitSendSMSAfterSendToExternalService.TabIndex = 14;
-            this.frbitSendSMSAfterSendToExternalService.CheckedChanged += new System.EventHandler(this.frbitSMSSendToExternalService_CheckedChanged);
+            this.frbitSendSMSAfterSendToExternalService.CheckedChanged += new System.EventHandler(this.frbitSendSMSAfterSendToExternalService_CheckedChanged);
             //
             // frbitSendSMSAfterAcceptForRepair
             //
@@ -165,7 +165,7 @@ namespace Service.Administration
             this.frbitSendSMSAfterAcceptForRepair.Properties.Caption = "Przyjęciu do naprawy";
             this.frbitSendSMSAfterAcceptForRepair.Size = new System.Drawing.Size(138, 20);
             this.frbitSendSMSAfterAcceptForRepair.TabIndex = 15;
-            this.frbitSendSMSAfterAcceptForRepair.CheckedChanged += new System.EventHandler(this.frbitSMSAcceptDeviceForRepair_CheckedChanged);
+            this.frbitSendSMSAfterAcceptForRepair.CheckedChanged += new System.EventHandler(this.frbitSendSMSAfterAcceptForRepair_CheckedChanged);
             //
             // frbitSendSMSAfterAcceptDeviceForService
             //
@@ -174,7 +174,7 @@ namespace Service.Administration
             this.frbitSendSMSAfterAcceptDeviceForService.Properties.Caption = "Przyjęciu urządzenia do serwisu";
             this.frbitSendSMSAfterAcceptDeviceForService.Size = new System.Drawing.Size(178, 20);
             this.frbitSendSMSAfterAcceptDeviceForService.TabIndex = 16;
-            this.frbitSendSMSAfterAcceptDeviceForService.CheckedChanged += new System.EventHandler(this.frbitSMSAcceptDeviceForService_CheckedChanged);
+            this.frbitSendSMSAfterAcceptDeviceForService.CheckedChanged += new System.EventHandler(this.frbitSendSMSAfterAcceptDeviceForService_CheckedChanged);
             //
             // labelControl2
             //
@@ -350,7 +350,7 @@ namespace Service.Administration
             this.frtxtSMSGate.Properties.ValueMember = "SMSGate";
             this.frtxtSMSGate.Size = new System.Drawing.Size(237, 20);
             this.frtxtSMSGate.TabIndex = 1;
-            this.frtxtSMSGate.EditValueChanged += new System.EventHandler(this.frtxtSMSGate_SelectedIndexChanged);
+            this.frtxtSMSGate.EditValueChanged += new System.EventHandler(this.frtxtSMSGate_EditValueChanged);
             // 
             // SMSGateBindingSource
             // 

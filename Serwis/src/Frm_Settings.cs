@@ -153,7 +153,7 @@ namespace Service.Administration
 			{
 				grvServiceWarehouses
 			});
-			((Control)grcServiceWarehouses).MouseDown += gridControl1_MouseDown;
+			((Control)grcServiceWarehouses).MouseDown += grcServiceWarehouses_MouseDown;
 			((ColumnView)grvServiceWarehouses).Columns.AddRange(new GridColumn[2]
 			{
 				colmag_nazwa,
@@ -186,7 +186,7 @@ namespace Service.Administration
 			((Control)btnRemoveWarehouse).Size = new Size(38, 38);
 			((Control)btnRemoveWarehouse).TabIndex = 1;
 			((BaseControl)btnRemoveWarehouse).ToolTip = "Usuń magazyn serwisowy";
-			((Control)btnRemoveWarehouse).Click += btnUsunMagazyn_Click;
+			((Control)btnRemoveWarehouse).Click += btnRemoveWarehouse_Click;
 			((Control)btnAddWarehouse).Anchor = AnchorStyles.Top | AnchorStyles.Right;
 			((Control)btnAddWarehouse).Cursor = Cursors.Hand;
 			((DevExpress.Utils.ImageOptions)btnAddWarehouse.ImageOptions).Image = Resources.vista_general_add_24;
@@ -729,7 +729,7 @@ namespace Service.Administration
 			frbitServiceAcceptanceNotes_CheckedChanged(frbitServiceAcceptanceNotes, EventArgs.Empty);
 			frbitEnableMultiChoiceOnOrderList_CheckedChanged(frbitEnableMultiChoiceOnOrderList, EventArgs.Empty);
 			frbitSearchDevicesBySerialNumbers_CheckedChanged(frbitSearchDevicesBySerialNumbers, EventArgs.Empty);
-			frtxtSMSGate_SelectedIndexChanged(frtxtSMSGate, EventArgs.Empty);
+			frtxtSMSGate_EditValueChanged(frtxtSMSGate, EventArgs.Empty);
 		}
 
 		/// <summary>
@@ -823,7 +823,7 @@ namespace Service.Administration
 		/// <summary>
 		/// Usuwa z listy magazynów serwisowych zaznaczony magazyn.
 		/// </summary>
-		private void btnUsunMagazyn_Click(object sender, EventArgs e)
+		private void btnRemoveWarehouse_Click(object sender, EventArgs e)
 		{
 			DataRow vrlRow = grvServiceWarehouses.GetFocusedDataRow();
 			if (vrlRow != null)
@@ -849,7 +849,7 @@ namespace Service.Administration
 
 		private void usuńToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			btnUsunMagazyn_Click(sender, e);
+			btnRemoveWarehouse_Click(sender, e);
 		}
 
 		private void ustawJakoDomyślnyToolStripMenuItem_Click(object sender, EventArgs e)
@@ -860,7 +860,7 @@ namespace Service.Administration
 		/// <summary>
 		/// Prawy przycisk myszy zaznacza wiersz pod kursorem, zanim otworzy się menu kontekstowe.
 		/// </summary>
-		private void gridControl1_MouseDown(object sender, MouseEventArgs e)
+		private void grcServiceWarehouses_MouseDown(object sender, MouseEventArgs e)
 		{
 			if (e.Button != MouseButtons.Right)
 				return;
@@ -986,27 +986,27 @@ namespace Service.Administration
 			MessageBox.Show(this, "Wiadomość testowa została wysłana na adres " + frtxtMailAddress.Text + ".", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
 
-		private void frbitSMSAcceptDeviceForService_CheckedChanged(object sender, EventArgs e)
+		private void frbitSendSMSAfterAcceptDeviceForService_CheckedChanged(object sender, EventArgs e)
 		{
 			btnSMSTemplateAcceptDeviceForService.Enabled = frbitSendSMSAfterAcceptDeviceForService.Checked;
 		}
 
-		private void frbitSMSAcceptDeviceForRepair_CheckedChanged(object sender, EventArgs e)
+		private void frbitSendSMSAfterAcceptForRepair_CheckedChanged(object sender, EventArgs e)
 		{
 			btnSMSTemplateAcceptForRepair.Enabled = frbitSendSMSAfterAcceptForRepair.Checked;
 		}
 
-		private void frbitSMSSendToExternalService_CheckedChanged(object sender, EventArgs e)
+		private void frbitSendSMSAfterSendToExternalService_CheckedChanged(object sender, EventArgs e)
 		{
 			btnSMSTemplateSendToExternalService.Enabled = frbitSendSMSAfterSendToExternalService.Checked;
 		}
 
-		private void frbitSMSReceiveFromExternalService_CheckedChanged(object sender, EventArgs e)
+		private void frbitSendSMSAfterReceiveFromExternalService_CheckedChanged(object sender, EventArgs e)
 		{
 			btnSMSTemplateReceiveFromExternalService.Enabled = frbitSendSMSAfterReceiveFromExternalService.Checked;
 		}
 
-		private void frbitSMSFinishRepair_CheckedChanged(object sender, EventArgs e)
+		private void frbitSendSMSAfterFinishRepair_CheckedChanged(object sender, EventArgs e)
 		{
 			btnSMSTemplateFinishRepair.Enabled = frbitSendSMSAfterFinishRepair.Checked;
 		}
@@ -1045,7 +1045,7 @@ namespace Service.Administration
 				vrlTemplate.ShowDialog(this);
 		}
 
-		private void frtxtSMSGate_SelectedIndexChanged(object sender, EventArgs e)
+		private void frtxtSMSGate_EditValueChanged(object sender, EventArgs e)
 		{
 			SMSGateHelper vrlGate = SMSGateHelper.GateList().FirstOrDefault(g => g.SMSGate == Convert.ToString(frtxtSMSGate.EditValue));
 			frtxtSMSLogin.Enabled = vrlGate != null;
