@@ -36,76 +36,76 @@ namespace elmeTia.FilesLibrary.Business
     {
       // Errors are shown as a warning and are not rethrown, so a failed query returns whatever
       // rows were read before the failure, possibly an empty list.
-      List<ClE_ObjectFile> rlqResult = new List<ClE_ObjectFile>();
-      ClE_ObjectFile rlqObjectFile = null;
+      List<ClE_ObjectFile> vrlObjectFileList = new List<ClE_ObjectFile>();
+      ClE_ObjectFile vrlObjectFile = null;
       
-      SqlCommand rlqCommand = new SqlCommand("sp_obj_ObjectFileList");
-      rlqCommand.CommandType = CommandType.StoredProcedure;
-      SqlParameter rlqParameter = new SqlParameter("@oof_obid", SqlDbType.Int);
-      rlqParameter.Direction = ParameterDirection.Input;
-      SqlParameter rlqParameter1 = new SqlParameter("@oof_obtype", SqlDbType.Int);
-      rlqParameter1.Direction = ParameterDirection.Input;
-      rlqCommand.Parameters.Add(rlqParameter);
-      rlqCommand.Parameters.Add(rlqParameter1);
+      SqlCommand vrlCommand = new SqlCommand("sp_obj_ObjectFileList");
+      vrlCommand.CommandType = CommandType.StoredProcedure;
+      SqlParameter vrlObjectId = new SqlParameter("@oof_obid", SqlDbType.Int);
+      vrlObjectId.Direction = ParameterDirection.Input;
+      SqlParameter vrlObjectType = new SqlParameter("@oof_obtype", SqlDbType.Int);
+      vrlObjectType.Direction = ParameterDirection.Input;
+      vrlCommand.Parameters.Add(vrlObjectId);
+      vrlCommand.Parameters.Add(vrlObjectType);
 
       try
       {
-        rlqCommand.Connection = vrpConnection;
-        rlqParameter.Value = vrpObjectId;
-        rlqParameter1.Value = vrpObjectType;
+        vrlCommand.Connection = vrpConnection;
+        vrlObjectId.Value = vrpObjectId;
+        vrlObjectType.Value = vrpObjectType;
         // The caller must pass an open connection; this method neither opens nor closes it.
-        using(SqlDataReader rlqReader = rlqCommand.ExecuteReader())
+        using(SqlDataReader vrlReader = vrlCommand.ExecuteReader())
         {
-          while(rlqReader.Read())
+          while(vrlReader.Read())
           {
             // Each row gets a new object, and a column holding NULL keeps that property at its
             // default value.
-            rlqObjectFile = new ClE_ObjectFile();
-            if(rlqReader["oof_id"] != DBNull.Value)
+            vrlObjectFile = new ClE_ObjectFile();
+            if(vrlReader["oof_id"] != DBNull.Value)
             {
-              rlqObjectFile.Id = Convert.ToInt32(rlqReader["oof_id"]);
+              vrlObjectFile.Id = Convert.ToInt32(vrlReader["oof_id"]);
             }
-            if(rlqReader["oof_of_id"] != DBNull.Value)
+            if(vrlReader["oof_of_id"] != DBNull.Value)
             {
-              rlqObjectFile.FileId = Convert.ToInt32(rlqReader["oof_of_id"]);
+              vrlObjectFile.FileId = Convert.ToInt32(vrlReader["oof_of_id"]);
             }
-            if(rlqReader["oof_obid"] != DBNull.Value)
+            if(vrlReader["oof_obid"] != DBNull.Value)
             {
-              rlqObjectFile.ObjectId = Convert.ToInt32(rlqReader["oof_obid"]);
+              vrlObjectFile.ObjectId = Convert.ToInt32(vrlReader["oof_obid"]);
             }
-            if(rlqReader["oof_xv_id"] != DBNull.Value)
+            if(vrlReader["oof_xv_id"] != DBNull.Value)
             {
-              rlqObjectFile.ValueId = Convert.ToInt32(rlqReader["oof_xv_id"]);
+              vrlObjectFile.ValueId = Convert.ToInt32(vrlReader["oof_xv_id"]);
             }
-            if(rlqReader["oof_obtype"] != DBNull.Value)
+            if(vrlReader["oof_obtype"] != DBNull.Value)
             {
-              rlqObjectFile.ObjectType = (E_ObjectType)Convert.ToInt32(rlqReader["oof_obtype"]);
+              vrlObjectFile.ObjectType = (E_ObjectType)Convert.ToInt32(vrlReader["oof_obtype"]);
             }
-            if(rlqReader["oof_extension"] != DBNull.Value)
+            if(vrlReader["oof_extension"] != DBNull.Value)
             {
-              rlqObjectFile.Extension = Convert.ToString(rlqReader["oof_extension"]);
+              vrlObjectFile.Extension = Convert.ToString(vrlReader["oof_extension"]);
             }
-            if(rlqReader["oof_name"] != DBNull.Value)
+            if(vrlReader["oof_name"] != DBNull.Value)
             {
-              rlqObjectFile.Name = Convert.ToString(rlqReader["oof_name"]);
+              vrlObjectFile.Name = Convert.ToString(vrlReader["oof_name"]);
             }
-            if(rlqReader["oof_desc"] != DBNull.Value)
+            if(vrlReader["oof_desc"] != DBNull.Value)
             {
-              rlqObjectFile.Description = Convert.ToString(rlqReader["oof_desc"]);
+              vrlObjectFile.Description = Convert.ToString(vrlReader["oof_desc"]);
             }
-            if(rlqReader["oof_size"] != DBNull.Value)
+            if(vrlReader["oof_size"] != DBNull.Value)
             {
-              rlqObjectFile.Size = Convert.ToInt64(rlqReader["oof_size"]);
+              vrlObjectFile.Size = Convert.ToInt64(vrlReader["oof_size"]);
             }
-            if(rlqReader["oof_date"] != DBNull.Value)
+            if(vrlReader["oof_date"] != DBNull.Value)
             {
-              rlqObjectFile.Date = Convert.ToDateTime(rlqReader["oof_date"]);
+              vrlObjectFile.Date = Convert.ToDateTime(vrlReader["oof_date"]);
             }
-            if (rlqReader["oof_active"] != DBNull.Value)
+            if (vrlReader["oof_active"] != DBNull.Value)
             {
-              rlqObjectFile.Active = Convert.ToBoolean(rlqReader["oof_active"]);
+              vrlObjectFile.Active = Convert.ToBoolean(vrlReader["oof_active"]);
             }
-            rlqResult.Add(rlqObjectFile);
+            vrlObjectFileList.Add(vrlObjectFile);
           }
         }
       }
@@ -114,7 +114,7 @@ namespace elmeTia.FilesLibrary.Business
         Cl_Message.Messages.Warning(ex.Message);
       }
 
-      return rlqResult;
+      return vrlObjectFileList;
     }
     /// <summary>
     /// Metoda pobierająca dane pliku.
@@ -126,41 +126,41 @@ namespace elmeTia.FilesLibrary.Business
     {
       // An empty object is always returned, so when no row matches or the query fails the caller
       // gets Id 0 and File null rather than null.
-      ClE_File rlqFile = new ClE_File();
+      ClE_File vrlFile = new ClE_File();
       
-      SqlCommand rlqCommand = new SqlCommand("sp_obj_FileGet");
-      rlqCommand.CommandType = CommandType.StoredProcedure;
-      SqlParameter rlqParameter = new SqlParameter("@of_id", SqlDbType.Int);
-      rlqParameter.Direction = ParameterDirection.Input;
-      rlqCommand.Parameters.Add(rlqParameter);
+      SqlCommand vrlCommand = new SqlCommand("sp_obj_FileGet");
+      vrlCommand.CommandType = CommandType.StoredProcedure;
+      SqlParameter vrlFileId = new SqlParameter("@of_id", SqlDbType.Int);
+      vrlFileId.Direction = ParameterDirection.Input;
+      vrlCommand.Parameters.Add(vrlFileId);
       
       try
       {
-        rlqCommand.Connection = vrpConnection;
-        rlqParameter.Value = vrpFileId;
-        using(SqlDataReader rlqReader = rlqCommand.ExecuteReader())
+        vrlCommand.Connection = vrpConnection;
+        vrlFileId.Value = vrpFileId;
+        using(SqlDataReader vrlReader = vrlCommand.ExecuteReader())
         {
           // If more than one row comes back, later rows overwrite earlier ones and the last row
           // wins.
-          while(rlqReader.Read())
+          while(vrlReader.Read())
           {
-            if(rlqReader["of_id"] != DBNull.Value)
+            if(vrlReader["of_id"] != DBNull.Value)
             {
-              rlqFile.Id = Convert.ToInt32(rlqReader["of_id"]);
+              vrlFile.Id = Convert.ToInt32(vrlReader["of_id"]);
             }
-            if(rlqReader["of_file"] != DBNull.Value)
+            if(vrlReader["of_file"] != DBNull.Value)
             {
               // The binary column is cast directly to a byte array; this cast fails if the column
               // holds some other type.
-              rlqFile.File = (byte[])rlqReader["of_file"];
+              vrlFile.File = (byte[])vrlReader["of_file"];
             }
-            if(rlqReader["of_crc"] != DBNull.Value)
+            if(vrlReader["of_crc"] != DBNull.Value)
             {
-              rlqFile.Crc = Convert.ToInt32(rlqReader["of_crc"]);
+              vrlFile.Crc = Convert.ToInt32(vrlReader["of_crc"]);
             }
-            if(rlqReader["of_size"] != DBNull.Value)
+            if(vrlReader["of_size"] != DBNull.Value)
             {
-              rlqFile.Size = Convert.ToInt64(rlqReader["of_size"]);
+              vrlFile.Size = Convert.ToInt64(vrlReader["of_size"]);
             }
           }
         }
@@ -170,7 +170,7 @@ namespace elmeTia.FilesLibrary.Business
         Cl_Message.Messages.Warning(ex.Message);
       }
 
-      return rlqFile;
+      return vrlFile;
     }
     /// <summary>
     /// Metoda zapisująca dane obiektu.
@@ -180,10 +180,10 @@ namespace elmeTia.FilesLibrary.Business
     public static void Save(SqlConnection vrpConnection, ClE_ObjectFile vrpObject)
     {
       // Stays 0 unless a new file is stored below, and 0 means no new file was created.
-      int rlqFileId = 0;
+      int vrlFileId = 0;
 
       // The connection must already be open, because BeginTransaction needs an open connection.
-      using(SqlTransaction rlqTransaction = vrpConnection.BeginTransaction())
+      using(SqlTransaction vrlTransaction = vrpConnection.BeginTransaction())
       {
         try
         {
@@ -191,7 +191,7 @@ namespace elmeTia.FilesLibrary.Business
           // Zapis pliku.
           if (vrpObject.File != null && vrpObject.File.File != null && vrpObject.FileId == 0)
           {
-            rlqFileId = SaveFile(vrpConnection, rlqTransaction, vrpObject.File);
+            vrlFileId = SaveFile(vrpConnection, vrlTransaction, vrpObject.File);
           }
 
           // A positive Id means the link row already exists, so the procedure is told to update it
@@ -202,9 +202,9 @@ namespace elmeTia.FilesLibrary.Business
           }
 
           // Ustalenie sposobu postępowania dla załącznika.
-          if (rlqFileId > 0)
+          if (vrlFileId > 0)
           {
-            vrpObject.FileId = rlqFileId;
+            vrpObject.FileId = vrlFileId;
           }
           // With no file, no link is saved, and the flag is passed to the delete procedure through
           // RemoveConnection.
@@ -216,27 +216,27 @@ namespace elmeTia.FilesLibrary.Business
           {
             vrpObject.RemoveConnection = false;
             // Zapisanie relacji.
-            SaveObjectFile(vrpConnection, rlqTransaction, vrpObject);
+            SaveObjectFile(vrpConnection, vrlTransaction, vrpObject);
           }
 
           // Usunięcie starego załącznika i jego relacji.
           if (vrpObject.FileIdToRemove > 0)
           {
-            DeleteFile(vrpConnection, rlqTransaction, vrpObject);
+            DeleteFile(vrpConnection, vrlTransaction, vrpObject);
           }
 
           // The steps rethrow their errors, so a failed step reaches the rollback below, which
           // undoes the whole save and reports the error once.
-          rlqTransaction.Commit();
+          vrlTransaction.Commit();
         }
         catch (SqlException ex)
         {
-          rlqTransaction.Rollback();
+          vrlTransaction.Rollback();
           Cl_Message.Messages.Warning(ex.Message);
         }
         catch(Exception ex)
         {
-          rlqTransaction.Rollback();
+          vrlTransaction.Rollback();
           Cl_Message.Messages.Warning(ex.Message);
         }
       }
@@ -261,34 +261,34 @@ namespace elmeTia.FilesLibrary.Business
     /// <param name="vrpObjectId">Identyfikator obiektu.</param>
     public static void DeleteFiles(SqlConnection vrpConnection, SqlTransaction vrpTransaction, ClE_ObjectFile vrpObject, int vrpObjectId)
     {
-      SqlCommand rlqCommand = new SqlCommand("sp_obj_FileDelete");
-      rlqCommand.CommandType = CommandType.StoredProcedure;
-      SqlParameter rlqParameter = new SqlParameter("@RemoveConnection", SqlDbType.Bit);
-      rlqParameter.Direction = ParameterDirection.Input;
-      SqlParameter rlqParameter1 = new SqlParameter("@of_id", SqlDbType.Int);
-      rlqParameter1.Direction = ParameterDirection.Input;
-      SqlParameter rlqParameter2 = new SqlParameter("@us_id", SqlDbType.Int);
-      rlqParameter2.Direction = ParameterDirection.Input;
-      SqlParameter rlqParameter3 = new SqlParameter("@oof_obid", SqlDbType.Int);
-      rlqParameter3.Direction = ParameterDirection.Input;
-      rlqCommand.Parameters.Add(rlqParameter);
+      SqlCommand vrlCommand = new SqlCommand("sp_obj_FileDelete");
+      vrlCommand.CommandType = CommandType.StoredProcedure;
+      SqlParameter vrlRemoveConnection = new SqlParameter("@RemoveConnection", SqlDbType.Bit);
+      vrlRemoveConnection.Direction = ParameterDirection.Input;
+      SqlParameter vrlFileId = new SqlParameter("@of_id", SqlDbType.Int);
+      vrlFileId.Direction = ParameterDirection.Input;
+      SqlParameter vrlUserId = new SqlParameter("@us_id", SqlDbType.Int);
+      vrlUserId.Direction = ParameterDirection.Input;
+      SqlParameter vrlObjectId = new SqlParameter("@oof_obid", SqlDbType.Int);
+      vrlObjectId.Direction = ParameterDirection.Input;
+      vrlCommand.Parameters.Add(vrlRemoveConnection);
       // Parameters are bound by name for a stored procedure, so the order they are added in does
       // not matter.
-      rlqCommand.Parameters.Add(rlqParameter3);
-      rlqCommand.Parameters.Add(rlqParameter1);
-      rlqCommand.Parameters.Add(rlqParameter2);
+      vrlCommand.Parameters.Add(vrlObjectId);
+      vrlCommand.Parameters.Add(vrlFileId);
+      vrlCommand.Parameters.Add(vrlUserId);
 
       try
       {
-        rlqCommand.Connection = vrpConnection;
-        rlqCommand.Transaction = vrpTransaction;
+        vrlCommand.Connection = vrpConnection;
+        vrlCommand.Transaction = vrpTransaction;
         // RemoveConnection is set by Save and passed as a bit; with an object built elsewhere it
         // holds whatever the caller left in it.
-        rlqParameter.Value = vrpObject.RemoveConnection;
-        rlqParameter3.Value = vrpObjectId;
-        rlqParameter1.Value = vrpObject.FileIdToRemove;
-        rlqParameter2.Value = Cl_ProgramProperties.User.Id;
-        rlqCommand.ExecuteNonQuery();
+        vrlRemoveConnection.Value = vrpObject.RemoveConnection;
+        vrlObjectId.Value = vrpObjectId;
+        vrlFileId.Value = vrpObject.FileIdToRemove;
+        vrlUserId.Value = Cl_ProgramProperties.User.Id;
+        vrlCommand.ExecuteNonQuery();
       }
       catch (Exception ex)
       {
@@ -303,75 +303,75 @@ namespace elmeTia.FilesLibrary.Business
     /// <param name="vrpObject">Obiekt.</param>
     private static void SaveObjectFile(SqlConnection vrpConnection, SqlTransaction vrpTransaction, ClE_ObjectFile vrpObject)
     {
-      SqlCommand rlqCommand = new SqlCommand("sp_obj_ObjectFileSave");
-      rlqCommand.CommandType = CommandType.StoredProcedure;
+      SqlCommand vrlCommand = new SqlCommand("sp_obj_ObjectFileSave");
+      vrlCommand.CommandType = CommandType.StoredProcedure;
       // Every command on a connection with an open transaction must be enlisted in it, or
       // ExecuteNonQuery throws.
-      rlqCommand.Transaction = vrpTransaction;
-      SqlParameter rlqParameter = new SqlParameter("@oof_id", SqlDbType.Int);
+      vrlCommand.Transaction = vrpTransaction;
+      SqlParameter vrlId = new SqlParameter("@oof_id", SqlDbType.Int);
       // InputOutput because an Id of 0 goes in for a new link and the procedure returns the new
       // key through the same parameter.
-      rlqParameter.Direction = ParameterDirection.InputOutput;
-      SqlParameter rlqParameter1 = new SqlParameter("@oof_of_id", SqlDbType.Int);
-      rlqParameter1.Direction = ParameterDirection.Input;
-      SqlParameter rlqParameter2 = new SqlParameter("@oof_obid", SqlDbType.Int);
-      rlqParameter2.Direction = ParameterDirection.Input;
-      SqlParameter rlqParameter3 = new SqlParameter("@oof_obtype", SqlDbType.Int);
-      rlqParameter3.Direction = ParameterDirection.Input;
-      SqlParameter rlqParameter4 = new SqlParameter("@oof_xv_id", SqlDbType.Int);
-      rlqParameter4.Direction = ParameterDirection.Input;
+      vrlId.Direction = ParameterDirection.InputOutput;
+      SqlParameter vrlFileId = new SqlParameter("@oof_of_id", SqlDbType.Int);
+      vrlFileId.Direction = ParameterDirection.Input;
+      SqlParameter vrlObjectId = new SqlParameter("@oof_obid", SqlDbType.Int);
+      vrlObjectId.Direction = ParameterDirection.Input;
+      SqlParameter vrlObjectType = new SqlParameter("@oof_obtype", SqlDbType.Int);
+      vrlObjectType.Direction = ParameterDirection.Input;
+      SqlParameter vrlValueId = new SqlParameter("@oof_xv_id", SqlDbType.Int);
+      vrlValueId.Direction = ParameterDirection.Input;
       // The VarChar parameters are given no size, so their length follows the value that is
       // assigned to them.
-      SqlParameter rlqParameter5 = new SqlParameter("@oof_name", SqlDbType.VarChar);
-      rlqParameter5.Direction = ParameterDirection.Input;
-      SqlParameter rlqParameter6 = new SqlParameter("@oof_extension", SqlDbType.VarChar);
-      rlqParameter6.Direction = ParameterDirection.Input;
-      SqlParameter rlqParameter7 = new SqlParameter("@oof_size", SqlDbType.BigInt);
-      rlqParameter7.Direction = ParameterDirection.Input;
-      SqlParameter rlqParameter8 = new SqlParameter("@oof_date", SqlDbType.DateTime);
-      rlqParameter8.Direction = ParameterDirection.Input;
-      SqlParameter rlqParameter9 = new SqlParameter("@oof_desc", SqlDbType.VarChar);
-      rlqParameter9.Direction = ParameterDirection.Input;
-      SqlParameter rlqParameter10 = new SqlParameter("@oof_active", SqlDbType.Bit);
-      rlqParameter6.Direction = ParameterDirection.Input;
-      SqlParameter rlqParameter11 = new SqlParameter("@edit", SqlDbType.Bit);
-      rlqParameter11.Direction = ParameterDirection.Input;
-      SqlParameter rlqParameter12 = new SqlParameter("@us_id", SqlDbType.Int);
-      rlqParameter12.Direction = ParameterDirection.Input;
-      rlqCommand.Parameters.Add(rlqParameter);
-      rlqCommand.Parameters.Add(rlqParameter1);
-      rlqCommand.Parameters.Add(rlqParameter2);
-      rlqCommand.Parameters.Add(rlqParameter3);
-      rlqCommand.Parameters.Add(rlqParameter4);
-      rlqCommand.Parameters.Add(rlqParameter5);
-      rlqCommand.Parameters.Add(rlqParameter6);
-      rlqCommand.Parameters.Add(rlqParameter7);
-      rlqCommand.Parameters.Add(rlqParameter8);
-      rlqCommand.Parameters.Add(rlqParameter9);
-      rlqCommand.Parameters.Add(rlqParameter10);
-      rlqCommand.Parameters.Add(rlqParameter11);
-      rlqCommand.Parameters.Add(rlqParameter12);
+      SqlParameter vrlName = new SqlParameter("@oof_name", SqlDbType.VarChar);
+      vrlName.Direction = ParameterDirection.Input;
+      SqlParameter vrlExtension = new SqlParameter("@oof_extension", SqlDbType.VarChar);
+      vrlExtension.Direction = ParameterDirection.Input;
+      SqlParameter vrlSize = new SqlParameter("@oof_size", SqlDbType.BigInt);
+      vrlSize.Direction = ParameterDirection.Input;
+      SqlParameter vrlDate = new SqlParameter("@oof_date", SqlDbType.DateTime);
+      vrlDate.Direction = ParameterDirection.Input;
+      SqlParameter vrlDescription = new SqlParameter("@oof_desc", SqlDbType.VarChar);
+      vrlDescription.Direction = ParameterDirection.Input;
+      SqlParameter vrlActive = new SqlParameter("@oof_active", SqlDbType.Bit);
+      vrlExtension.Direction = ParameterDirection.Input;
+      SqlParameter vrlEdit = new SqlParameter("@edit", SqlDbType.Bit);
+      vrlEdit.Direction = ParameterDirection.Input;
+      SqlParameter vrlUserId = new SqlParameter("@us_id", SqlDbType.Int);
+      vrlUserId.Direction = ParameterDirection.Input;
+      vrlCommand.Parameters.Add(vrlId);
+      vrlCommand.Parameters.Add(vrlFileId);
+      vrlCommand.Parameters.Add(vrlObjectId);
+      vrlCommand.Parameters.Add(vrlObjectType);
+      vrlCommand.Parameters.Add(vrlValueId);
+      vrlCommand.Parameters.Add(vrlName);
+      vrlCommand.Parameters.Add(vrlExtension);
+      vrlCommand.Parameters.Add(vrlSize);
+      vrlCommand.Parameters.Add(vrlDate);
+      vrlCommand.Parameters.Add(vrlDescription);
+      vrlCommand.Parameters.Add(vrlActive);
+      vrlCommand.Parameters.Add(vrlEdit);
+      vrlCommand.Parameters.Add(vrlUserId);
 
       try
       {
-        rlqCommand.Connection = vrpConnection;
-        rlqParameter.Value = vrpObject.Id;
-        rlqParameter1.Value = vrpObject.FileId;
-        rlqParameter2.Value = vrpObject.ObjectId;
-        rlqParameter3.Value = (int)vrpObject.ObjectType;
-        rlqParameter4.Value = vrpObject.ValueId;
-        rlqParameter5.Value = vrpObject.Name;
-        rlqParameter6.Value = vrpObject.Extension;
-        rlqParameter7.Value = vrpObject.Size;
-        rlqParameter8.Value = vrpObject.Date;
-        rlqParameter9.Value = vrpObject.Description;
-        rlqParameter10.Value = vrpObject.Active;
-        rlqParameter11.Value = vrpObject.Edit;
-        rlqParameter12.Value = Cl_ProgramProperties.User.Id;
-        rlqCommand.ExecuteNonQuery();
+        vrlCommand.Connection = vrpConnection;
+        vrlId.Value = vrpObject.Id;
+        vrlFileId.Value = vrpObject.FileId;
+        vrlObjectId.Value = vrpObject.ObjectId;
+        vrlObjectType.Value = (int)vrpObject.ObjectType;
+        vrlValueId.Value = vrpObject.ValueId;
+        vrlName.Value = vrpObject.Name;
+        vrlExtension.Value = vrpObject.Extension;
+        vrlSize.Value = vrpObject.Size;
+        vrlDate.Value = vrpObject.Date;
+        vrlDescription.Value = vrpObject.Description;
+        vrlActive.Value = vrpObject.Active;
+        vrlEdit.Value = vrpObject.Edit;
+        vrlUserId.Value = Cl_ProgramProperties.User.Id;
+        vrlCommand.ExecuteNonQuery();
         // Writes the key back to the object, so a second Save of the same object updates that row
         // instead of adding another.
-        vrpObject.Id = Convert.ToInt32(rlqParameter.Value);
+        vrpObject.Id = Convert.ToInt32(vrlId.Value);
       }
       catch (Exception ex)
       {
@@ -387,35 +387,35 @@ namespace elmeTia.FilesLibrary.Business
     /// <returns>Identyfikator pliku.</returns>
     private static int SaveFile(SqlConnection vrpConnection, SqlTransaction vrpTransaction, ClE_File vrpFile)
     {
-      SqlCommand rlqCommand = new SqlCommand("sp_obj_FileSave");
-      rlqCommand.CommandType = CommandType.StoredProcedure;
-      rlqCommand.Transaction = vrpTransaction;
-      SqlParameter rlqParameter = new SqlParameter("@of_id", SqlDbType.Int);
+      SqlCommand vrlCommand = new SqlCommand("sp_obj_FileSave");
+      vrlCommand.CommandType = CommandType.StoredProcedure;
+      vrlCommand.Transaction = vrpTransaction;
+      SqlParameter vrlFileId = new SqlParameter("@of_id", SqlDbType.Int);
       // The new file key comes back only through this output parameter.
-      rlqParameter.Direction = ParameterDirection.Output;
-      SqlParameter rlqParameter1 = new SqlParameter("@of_file", SqlDbType.Image);
-      rlqParameter1.Direction = ParameterDirection.Input;
-      SqlParameter rlqParameter2 = new SqlParameter("@of_size", SqlDbType.BigInt);
-      rlqParameter2.Direction = ParameterDirection.Input;
-      SqlParameter rlqParameter3 = new SqlParameter("@of_crc", SqlDbType.Int);
-      rlqParameter3.Direction = ParameterDirection.Input;
-      SqlParameter rlqParameter4 = new SqlParameter("@us_id", SqlDbType.Int);
-      rlqParameter4.Direction = ParameterDirection.Input;
-      rlqCommand.Parameters.Add(rlqParameter);
-      rlqCommand.Parameters.Add(rlqParameter1);
-      rlqCommand.Parameters.Add(rlqParameter2);
-      rlqCommand.Parameters.Add(rlqParameter3);
-      rlqCommand.Parameters.Add(rlqParameter4);
+      vrlFileId.Direction = ParameterDirection.Output;
+      SqlParameter vrlFile = new SqlParameter("@of_file", SqlDbType.Image);
+      vrlFile.Direction = ParameterDirection.Input;
+      SqlParameter vrlSize = new SqlParameter("@of_size", SqlDbType.BigInt);
+      vrlSize.Direction = ParameterDirection.Input;
+      SqlParameter vrlCrc = new SqlParameter("@of_crc", SqlDbType.Int);
+      vrlCrc.Direction = ParameterDirection.Input;
+      SqlParameter vrlUserId = new SqlParameter("@us_id", SqlDbType.Int);
+      vrlUserId.Direction = ParameterDirection.Input;
+      vrlCommand.Parameters.Add(vrlFileId);
+      vrlCommand.Parameters.Add(vrlFile);
+      vrlCommand.Parameters.Add(vrlSize);
+      vrlCommand.Parameters.Add(vrlCrc);
+      vrlCommand.Parameters.Add(vrlUserId);
 
       try
       {
-        rlqCommand.Connection = vrpConnection;
-        rlqParameter1.Value = vrpFile.File;
-        rlqParameter2.Value = vrpFile.Size;
-        rlqParameter3.Value = vrpFile.Crc;
-        rlqParameter4.Value = Cl_ProgramProperties.User.Id;
-        rlqCommand.ExecuteNonQuery();
-        vrpFile.Id = Convert.ToInt32(rlqParameter.Value);
+        vrlCommand.Connection = vrpConnection;
+        vrlFile.Value = vrpFile.File;
+        vrlSize.Value = vrpFile.Size;
+        vrlCrc.Value = vrpFile.Crc;
+        vrlUserId.Value = Cl_ProgramProperties.User.Id;
+        vrlCommand.ExecuteNonQuery();
+        vrpFile.Id = Convert.ToInt32(vrlFileId.Value);
       }
       catch(Exception ex)
       {
