@@ -22,9 +22,7 @@ namespace elmeTia.Document.Business
         /// </summary>
         public IEnumerable<ClE_SalesChance> SalesChanceLoad(int vrpSalesChanceId = 0)
         {
-            // The call goes to the overload whose first parameter type matches
-            // Cl_Connection.Connection, which is either the string overload or the SqlConnection
-            // overload.
+            // Cl_Connection.Connection is a SqlConnection, so the call goes to that overload.
             return SalesChanceLoad(Cl_Connection.Connection, vrpSalesChanceId);
         }
 

@@ -53,7 +53,7 @@ namespace elmeTia.Document.Entity
             }
             set
             {
-                vrcProduct = value; ;
+                vrcProduct = value;
             }
         }
     }

@@ -1,8 +1,7 @@
 namespace elmeTia.Document.Utilities
 {
     /// <summary>
-    /// Status of a document, as the raw number in ClE_Document.Status; the code names no value
-    /// of it yet.
+    /// Status of a document, as the raw number in ClE_Document.Status; no value of it is named.
     /// </summary>
     public enum E_Status
     {

@@ -2,8 +2,8 @@ namespace elmeTia.Document.Utilities
 {
     /// <summary>
     /// Base type of a document, as the raw number in ClE_Document.Type and
-    /// ClE_DefinableDocument.DocumentType; NoType (0) also asks for every type. MM is 2: the category
-    /// lookup of 003 lists type 2 and the program offers it for transfers.
+    /// ClE_DefinableDocument.DocumentType; NoType (0) also asks for every type. MM is 2: the document
+    /// category lookup lists type 2 and the settings window offers it for transfers.
     /// </summary>
     public enum E_Type
     {

@@ -6,6 +6,7 @@ using elmeTia.Controls.BaseForms.Interface;
 using elmeTia.Controls.BaseLookUp.Presenter;
 using elmeTia.Document.Category.Business;
 using elmeTia.Document.Category.Entity;
+using elmeTia.Document.Utilities;
 
 namespace elmeTia.Document.Category.Presenter
 {
@@ -25,12 +26,12 @@ namespace elmeTia.Document.Category.Presenter
         }
 
         /// <summary>
-        /// Always asks for category type 2; other types are never listed by this picker.
+        /// Always asks for category type MM (2); other types are never listed by this picker.
         /// </summary>
         public override void LoadDataSource()
         {
             vrcView.DataSource =
-                new ClM_DocumentCategory().DocumentCategoryList(2).ToList();
+                new ClM_DocumentCategory().DocumentCategoryList((int)E_Type.MM).ToList();
         }
 
         protected override PropertyInfo DisplayMember

@@ -41,15 +41,15 @@ namespace elmeTia.Document.Price.Business
             List<ClE_PriceLevel> vrlPriceLevels = new List<ClE_PriceLevel>();
             ClE_PriceLevel vrlPriceLevel = null;
 
-            SqlCommand vrcSqlCommand = new SqlCommand("sp_doc_DocumentPriceLevelList") { CommandType = System.Data.CommandType.StoredProcedure };
+            SqlCommand vrlSqlCommand = new SqlCommand("sp_doc_DocumentPriceLevelList") { CommandType = System.Data.CommandType.StoredProcedure };
             SqlParameter vrlParameter = new SqlParameter("@Id", System.Data.SqlDbType.Int) { Direction = System.Data.ParameterDirection.Input };
-            vrcSqlCommand.Parameters.Add(vrlParameter);
-            vrcSqlCommand.Connection = vrpConnection;
+            vrlSqlCommand.Parameters.Add(vrlParameter);
+            vrlSqlCommand.Connection = vrpConnection;
             // The enum is sent as an int, so its numeric values must match what the procedure
             // expects for @Id.
             vrlParameter.Value = (int) vrpPriceLevel;
 
-            using (SqlDataReader vrlDataReader = vrcSqlCommand.ExecuteReader())
+            using (SqlDataReader vrlDataReader = vrlSqlCommand.ExecuteReader())
             {
                 while(vrlDataReader.Read())
                 {

@@ -24,8 +24,8 @@ namespace elmeTia.Document.SalesChance.Presenter
         /// </summary>
         public override void LoadDataSource()
         {
-            ClM_SalesChance vrlScenario = new ClM_SalesChance();
-            vrcView.DataSource = vrlScenario.SalesChanceScenarioLoad(0).ToList();
+            ClM_SalesChance vrlSalesChance = new ClM_SalesChance();
+            vrcView.DataSource = vrlSalesChance.SalesChanceScenarioLoad(0).ToList();
         }
 
         protected override System.Reflection.PropertyInfo DisplayMember

@@ -27,10 +27,10 @@ namespace elmeTia.Document.SalesChance.Presenter
         {
             if (View.ScenarioId != 0)
             {
-                ClM_SalesChance vrpScenarioStage = new ClM_SalesChance();
+                ClM_SalesChance vrlSalesChance = new ClM_SalesChance();
                 // The first argument 0 is passed together with the scenario id, so all stages of
                 // that scenario are loaded.
-                View.DataSource = vrpScenarioStage.SalesChanceScenarioStageLoad(0, View.ScenarioId).ToList();
+                View.DataSource = vrlSalesChance.SalesChanceScenarioStageLoad(0, View.ScenarioId).ToList();
             }
             else
             {
