@@ -265,10 +265,10 @@ namespace DevExpress.XtraEditors.Registrator
 
         public EditorClassInfoCollection Editors { get; } = new EditorClassInfoCollection();
 
-        public Repository.RepositoryItem CreateRepositoryItem(string vrpName)
+        public RepositoryItem CreateRepositoryItem(string vrpName)
         {
             if (!Editors.Contains(vrpName)) throw new ArgumentException("Editor not registered: " + vrpName, nameof(vrpName));
-            return (Repository.RepositoryItem)Activator.CreateInstance(Editors[vrpName].PropertiesType);
+            return (RepositoryItem)Activator.CreateInstance(Editors[vrpName].PropertiesType);
         }
     }
 }

@@ -131,9 +131,8 @@ namespace DevExpress.XtraEditors
             foreach (EditorButton vrlButton in Properties.Buttons)
             {
                 if (!vrlButton.Visible || !ShowsButton(vrlButton)) continue;
-                EditorButton vrlOwn = vrlButton;
                 Button vrlControl = new Button { Text = vrlButton.Kind == ButtonPredefines.Combo ? "▼" : vrlButton.Caption ?? "…", AutoSize = true, Margin = Padding.Empty, Height = 20 };
-                vrlControl.Click += (s, e) => OnClickButton(vrlOwn);
+                vrlControl.Click += (s, e) => OnClickButton(vrlButton);
                 buttons.Controls.Add(vrlControl);
             }
         }

@@ -57,7 +57,7 @@ namespace DevExpress.XtraGrid
             {
                 // A yes/no field is shown as a check box, any other as text.
                 DataGridViewColumn vrlShown = vrlFields?.Find(vrlColumn.FieldName, true)?.PropertyType == typeof(bool)
-                    ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                    ? new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
                 vrlShown.Name = vrlColumn.Name;
                 vrlShown.DataPropertyName = vrlColumn.FieldName;
                 vrlShown.HeaderText = vrlColumn.Caption;
@@ -257,9 +257,8 @@ namespace DevExpress.XtraTab
             {
                 vrlPage.Visible = vrlPage == selected;
                 if (!vrlPage.PageVisible) continue;
-                XtraTabPage vrlOwn = vrlPage;
                 CheckBox vrlHeader = new CheckBox { Appearance = Appearance.Button, AutoSize = true, Text = vrlPage.Text, Checked = vrlPage == selected };
-                vrlHeader.Click += (s, e) => SelectedTabPage = vrlOwn;
+                vrlHeader.Click += (s, e) => SelectedTabPage = vrlPage;
                 headers.Add(vrlHeader);
                 Controls.Add(vrlHeader);
             }

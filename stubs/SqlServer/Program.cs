@@ -226,12 +226,12 @@ namespace SqlServerStandIn
         private void Login(BinaryWriter vrpWriter)
         {
             EnvChange(vrpWriter, 7, cnsCollation, new byte[0]);
-            const string vrlProgram = "Microsoft SQL Server";
+            const string cnsProgram = "Microsoft SQL Server";
             vrpWriter.Write((byte)0xAD);
-            vrpWriter.Write((ushort)(1 + 4 + 1 + vrlProgram.Length * 2 + 4));
+            vrpWriter.Write((ushort)(1 + 4 + 1 + cnsProgram.Length * 2 + 4));
             vrpWriter.Write((byte)1);
             vrpWriter.Write(new byte[] { 0x74, 0, 0, 4 });
-            BVarChar(vrpWriter, vrlProgram);
+            BVarChar(vrpWriter, cnsProgram);
             vrpWriter.Write(new byte[] { 15, 0, 0x07, 0xD0 });
             Done(vrpWriter, 0xFD, 0, 0, 0);
         }
@@ -629,15 +629,15 @@ namespace SqlServerStandIn
         private static void Error(BinaryWriter vrpWriter, int vrpNumber, string vrpMessage)
         {
             if (vrpMessage.Length > 2000) vrpMessage = vrpMessage.Substring(0, 2000);
-            const string vrlServer = "SqlServerStandIn";
+            const string cnsServer = "SqlServerStandIn";
             vrpWriter.Write((byte)0xAA);
-            vrpWriter.Write((ushort)(4 + 1 + 1 + 2 + vrpMessage.Length * 2 + 1 + vrlServer.Length * 2 + 1 + 4));
+            vrpWriter.Write((ushort)(4 + 1 + 1 + 2 + vrpMessage.Length * 2 + 1 + cnsServer.Length * 2 + 1 + 4));
             vrpWriter.Write(vrpNumber);
             vrpWriter.Write((byte)1);
             vrpWriter.Write((byte)16);
             vrpWriter.Write((ushort)vrpMessage.Length);
             vrpWriter.Write(Encoding.Unicode.GetBytes(vrpMessage));
-            BVarChar(vrpWriter, vrlServer);
+            BVarChar(vrpWriter, cnsServer);
             vrpWriter.Write((byte)0);
             vrpWriter.Write(1);
         }
