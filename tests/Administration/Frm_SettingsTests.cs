@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
+using elmeTia.Dictionary.ExtendedOwnField.Utilities;
 using elmeTia.Document.Utilities;
 using Service.Administration;
 using Xunit;
@@ -15,7 +16,7 @@ using static elmeTia.Tests.Administration.Cl_SettingsWindow;
 namespace elmeTia.Tests.Administration
 {
     /// <summary>
-    /// Jobs 1, 2, 3 and 8: the settings window "Administracja", created as the program creates it
+    /// The settings window "Administracja", created as the program creates it
     /// (after the fixture has opened Cl_Connection and set the user), over data put in the stand-in.
     /// </summary>
     [Collection("Database")]
@@ -62,7 +63,7 @@ namespace elmeTia.Tests.Administration
                 "INSERT OR REPLACE INTO zzse_ZlecenieEtap VALUES (7107, 'Diagnoza');" +
                 "INSERT OR REPLACE INTO zzse_Priorytet VALUES (7108, 'Pilny');" +
                 "INSERT OR REPLACE INTO zzse_NaprawaTyp VALUES (7109, 'Gwarancyjna');" +
-                "INSERT OR REPLACE INTO pw_PoleWlasne VALUES (7110, 'Okres gwarancji', -14), (7111, 'Kolor klienta', -5);" +
+                "INSERT OR REPLACE INTO pw_PoleWlasne VALUES (7110, 'Okres gwarancji', " + (int)E_ExtendedOwnFieldType.Product + "), (7111, 'Kolor klienta', -5);" +
                 "INSERT OR REPLACE INTO zzse_GwarancjaPoleWlasne VALUES (7112, 'Numer seryjny pozycji');" +
                 "INSERT OR REPLACE INTO zzse_Sesja VALUES (7113, 'Anna Nowak', 'SERWIS-PC', '2024-05-06 08:00:00');" +
                 "INSERT OR REPLACE INTO doc_Kategoria VALUES (7114, 'Sprzedaż serwisowa', NULL, " + (int)E_Type.FS + ")," +

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using elmeTia.Tests.Files;
+using elmeTia.Utilities;
 using Serwis.Controls.Image;
 using Service.Administration;
 using Xunit;
@@ -14,20 +15,21 @@ using static elmeTia.Tests.Administration.Cl_SettingsWindow;
 namespace elmeTia.Tests.Administration
 {
     /// <summary>
-    /// Job 9: the warranty card logo (vruLogo on the "Gwarancje" tab), stored with the settings as an
-    /// object file of 004 (object type 2, obc_Settings), through the window as the program creates it.
+    /// The warranty card logo (vruLogo on the "Gwarancje" tab), stored with the settings as an
+    /// object file (object type 2, obc_Settings), through the window as the program creates it.
     /// </summary>
     [Collection("Database")]
     public class LogoTests
     {
-        private const string cnsLinks = "SELECT COUNT(*) FROM obj_ObjectFile WHERE oof_obtype = 2;";
+        private const int cnsSettings = (int)E_ObjectType.obc_Settings;
+        private static readonly string cnsLinks = "SELECT COUNT(*) FROM obj_ObjectFile WHERE oof_obtype = " + cnsSettings + ";";
         private readonly Cl_StandInFixture vrcFixture;
 
         public LogoTests(Cl_StandInFixture vrpFixture)
         {
             vrcFixture = vrpFixture;
-            vrcFixture.Execute("DELETE FROM obj_File WHERE of_id IN (SELECT oof_of_id FROM obj_ObjectFile WHERE oof_obtype = 2);" +
-                "DELETE FROM obj_ObjectFile WHERE oof_obtype = 2;");
+            vrcFixture.Execute("DELETE FROM obj_File WHERE of_id IN (SELECT oof_of_id FROM obj_ObjectFile WHERE oof_obtype = " + cnsSettings + ");" +
+                "DELETE FROM obj_ObjectFile WHERE oof_obtype = " + cnsSettings + ";");
         }
 
         private static Cl_Image Logo(Form vrpForm)
@@ -49,7 +51,7 @@ namespace elmeTia.Tests.Administration
 
         private int FileId()
         {
-            return Convert.ToInt32(vrcFixture.Scalar("SELECT oof_of_id FROM obj_ObjectFile WHERE oof_obtype = 2;"));
+            return Convert.ToInt32(vrcFixture.Scalar("SELECT oof_of_id FROM obj_ObjectFile WHERE oof_obtype = " + cnsSettings + ";"));
         }
 
         [Fact]

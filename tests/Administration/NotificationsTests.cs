@@ -16,7 +16,7 @@ using static elmeTia.Tests.Administration.Cl_SettingsWindow;
 namespace elmeTia.Tests.Administration
 {
     /// <summary>
-    /// Jobs 5, 6 and 7: the mail and SMS notifications and the mail test of the "Powiadomienia" tab.
+    /// The mail and SMS notifications and the mail test of the "Powiadomienia" tab.
     /// </summary>
     [Collection("Database")]
     public class NotificationsTests

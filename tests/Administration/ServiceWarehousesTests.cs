@@ -13,7 +13,7 @@ using static elmeTia.Tests.Administration.Cl_SettingsWindow;
 namespace elmeTia.Tests.Administration
 {
     /// <summary>
-    /// Job 4: the service warehouses of the settings window (tab "Magazyny"), from its buttons and
+    /// The service warehouses of the settings window (tab "Magazyny"), from its buttons and
     /// the grid's context menu, stored with Save and shown again after a reopen.
     /// </summary>
     [Collection("Database")]

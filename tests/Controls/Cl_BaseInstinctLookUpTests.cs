@@ -12,7 +12,7 @@ using Xunit;
 namespace elmeTia.Tests.Controls
 {
     /// <summary>
-    /// Job 11: typed text is searched in the background, the results are offered, and choosing one
+    /// Typed text is searched in the background, the results are offered, and choosing one
     /// raises EditValueChanged with the row's key; and the editor registration of the control.
     /// </summary>
     [Collection("Controls")]

@@ -9,7 +9,7 @@ using Xunit;
 namespace elmeTia.Tests.Controls
 {
     /// <summary>
-    /// Job 10: the base lookup takes its columns, members, null text and rows from its presenter,
+    /// The base lookup takes its columns, members, null text and rows from its presenter,
     /// and its EditValue is the chosen row's value.
     /// </summary>
     [Collection("Controls")]

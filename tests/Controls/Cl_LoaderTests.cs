@@ -7,7 +7,7 @@ using Xunit;
 namespace elmeTia.Tests.Controls
 {
     /// <summary>
-    /// Job 12: the loader runs its action while its caption is shown and reports a failure of the
+    /// The loader runs its action while its caption is shown and reports a failure of the
     /// action as a warning instead of letting it escape.
     /// </summary>
     [Collection("Controls")]

@@ -6,7 +6,7 @@ using Xunit;
 namespace elmeTia.Tests.Document
 {
     /// <summary>
-    /// Job 18: the names of a document's type and subtype.
+    /// The names of a document's type and subtype.
     /// </summary>
     public class DocumentHeaderTests
     {

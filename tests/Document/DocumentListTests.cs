@@ -15,7 +15,7 @@ using Xunit;
 namespace elmeTia.Tests.Document
 {
     /// <summary>
-    /// Jobs 14 to 17: positions, price levels, categories and definable documents.
+    /// Positions, price levels, categories and definable documents.
     /// </summary>
     [Collection("Database")]
     public class DocumentListTests
@@ -69,11 +69,11 @@ VALUES (0, 'Pusty', 'BRAK-TEST', 7, 0), (1701, 'Protokół wydania', 'PW-TEST', 
         }
 
         [Fact]
-        public void Categories_ListByType_AndTheLookUpShowsType2()
+        public void Categories_ListByType_AndTheLookUpShowsMM()
         {
             ClE_DocCategory vrlCategory = new ClM_DocumentCategory().DocumentCategoryList((int)E_Type.WZ).Single(c => c.Id == 1602);
-            Assert.Equal(new object[] { "Wydania", "WZ", 7 }, new object[] { vrlCategory.Name, vrlCategory.SubName, vrlCategory.Type });
-            Assert.DoesNotContain(new ClM_DocumentCategory().DocumentCategoryList(vrcFixture.Connection, 7), c => c.Type != 7);
+            Assert.Equal(new object[] { "Wydania", "WZ", (int)E_Type.WZ }, new object[] { vrlCategory.Name, vrlCategory.SubName, vrlCategory.Type });
+            Assert.DoesNotContain(new ClM_DocumentCategory().DocumentCategoryList(vrcFixture.Connection, (int)E_Type.WZ), c => c.Type != (int)E_Type.WZ);
             Assert.Contains(new ClM_DocumentCategory().DocumentCategoryList(), c => c.Id == 1603);
 
             Cl_DocumentCategoryLookUpEdit vrlLookUp = new Cl_DocumentCategoryLookUpEdit();
@@ -81,7 +81,7 @@ VALUES (0, 'Pusty', 'BRAK-TEST', 7, 0), (1701, 'Protokół wydania', 'PW-TEST', 
             {
                 var vrlRows = SalesChanceTests.Rows<ClE_DocCategory>(vrlLookUp);
                 Assert.Contains(vrlRows, c => c.Id == 1601);
-                Assert.All(vrlRows, c => Assert.Equal(2, c.Type));
+                Assert.All(vrlRows, c => Assert.Equal((int)E_Type.MM, c.Type));
                 Assert.Equal("Kategoria dokumentu", vrlLookUp.Properties.Columns.Single().Caption);
             }
         }

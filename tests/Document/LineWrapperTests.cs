@@ -8,7 +8,7 @@ using Xunit;
 namespace elmeTia.Tests.Document
 {
     /// <summary>
-    /// Job 19: the wrappers over the ERP's document line and corrective invoice line.
+    /// The wrappers over the ERP's document line and corrective invoice line.
     /// </summary>
     public class LineWrapperTests
     {

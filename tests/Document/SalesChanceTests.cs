@@ -11,7 +11,7 @@ using Xunit;
 namespace elmeTia.Tests.Document
 {
     /// <summary>
-    /// Job 13: sales chances, their scenarios and stages, and their lookups.
+    /// Sales chances, their scenarios and stages, and their lookups.
     /// </summary>
     [Collection("Database")]
     public class SalesChanceTests

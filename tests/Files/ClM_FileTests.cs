@@ -11,7 +11,7 @@ using Xunit;
 namespace elmeTia.Tests.Files
 {
     /// <summary>
-    /// Job 20: files of an object through ClM_File against the stand-in; objects 6001-6099.
+    /// Files of an object through ClM_File against the stand-in; objects 6001-6099.
     /// </summary>
     [Collection("Database")]
     public class ClM_FileTests

@@ -11,7 +11,7 @@ using Xunit;
 namespace elmeTia.Tests.Files
 {
     /// <summary>
-    /// Job 21: a stored file opened with the desktop's default application. A stand-in xdg-open,
+    /// A stored file opened with the desktop's default application. A stand-in xdg-open,
     /// first on PATH, records the path and the content it was given and stays open two seconds.
     /// In the database collection with the part's other tests, which show message boxes too.
     /// </summary>

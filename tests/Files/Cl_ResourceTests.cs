@@ -6,7 +6,7 @@ using Xunit;
 namespace elmeTia.Tests.Files
 {
     /// <summary>
-    /// Job 22: the module's name and its message texts come from its resources.
+    /// The module's name and its message texts come from its resources.
     /// </summary>
     public class Cl_ResourceTests
     {
