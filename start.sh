@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts the program Serwis (001): builds it and the SQL Server stand-in, starts the stand-in on
+# Starts the program Serwis: builds it and the SQL Server stand-in, starts the stand-in on
 # the loopback port named in Serwis/App.config with its database file
 # (SERWIS_DB, by default serwis.db beside this script; a new file gets the tables), runs
 # Serwis.exe under Mono (under xvfb-run when there is no display) and stops the stand-in when the

@@ -7,7 +7,7 @@ using elmeTia.Controls.BaseInstinctLookUp.View;
 namespace elmeTia.Examples
 {
     /// <summary>
-    /// Example of the controls part 002: a window with an instinct lookup over customers handed in
+    /// Example of the controls: a window with an instinct lookup over customers handed in
     /// by the example. It types "kow", waits for the background search, chooses the first result,
     /// prints the chosen key and closes (so it also runs unattended under Xvfb).
     /// </summary>

@@ -11,7 +11,7 @@ using elmeTia.Utilities;
 namespace elmeTia.Examples
 {
     /// <summary>
-    /// Example of the documents part 003: stores a scenario with two stages, a sales chance,
+    /// Example of the documents: stores a scenario with two stages, a sales chance,
     /// positions, price levels, categories and definable documents, then lists them through
     /// the part's classes.
     /// </summary>

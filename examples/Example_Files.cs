@@ -10,7 +10,7 @@ using elmeTia.Utilities;
 namespace elmeTia.Examples
 {
     /// <summary>
-    /// Example of the files part 004: stores a small text file for an object (the translation of a
+    /// Example of the files: stores a small text file for an object (the translation of a
     /// dictionary value), lists the object's files with their content, replaces the file and
     /// deletes it.
     /// </summary>

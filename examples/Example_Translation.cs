@@ -7,7 +7,7 @@ using elmeTia.Utilities;
 namespace elmeTia.Examples
 {
     /// <summary>
-    /// Example of the translation part 005: adds two languages and a translation of a dictionary
+    /// Example of the translations: adds two languages and a translation of a dictionary
     /// value into one of them, then lists and prints the languages and the value's translations.
     /// </summary>
     internal static class Example_Translation

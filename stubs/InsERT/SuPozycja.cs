@@ -1,6 +1,6 @@
 // Stand-in for the COM line objects of the InsERT host ERP (Subiekt's Sfera): a document line
 // (SuPozycja) and a line of a corrective invoice (SuPozycjaKorekty). Plain classes holding the
-// fields that the line wrappers of 003 read and write; values are COM variants (object) where the
+// fields that the document line wrappers read and write; values are COM variants (object) where the
 // wrappers convert them. Once released (Dispose, which Cl_ComObjectManager.ReleaseObject calls for
 // an object that is not a COM object) a line refuses every use, as a released COM object does.
 using System;

@@ -1,2 +1,2 @@
--- Price levels of the settings window: those of 003 (doc_PoziomCen) under the window's column names.
+-- Price levels of the settings window: the documents' (doc_PoziomCen) under the window's column names.
 SELECT Id AS id, Name AS nazwa FROM doc_PoziomCen ORDER BY Id;

@@ -1,4 +1,4 @@
--- Tables of the documents part 003: sales chances with their scenarios and stages, document
+-- Tables of the documents: sales chances with their scenarios and stages, document
 -- positions, price levels, document categories and definable documents.
 CREATE TABLE IF NOT EXISTS doc_Scenariusz (
     trc_Id INTEGER PRIMARY KEY,

@@ -1,4 +1,4 @@
--- Tables of the files part 004: stored files and their links to the objects they belong to.
+-- Tables of the files: stored files and their links to the objects they belong to.
 CREATE TABLE IF NOT EXISTS obj_File (
     of_id INTEGER PRIMARY KEY,
     of_file IMAGE,

@@ -1,4 +1,4 @@
--- Message templates of the program 001 (Serwis): one per channel (E_TemplateChannel: 1 mail, 2 SMS)
+-- Message templates of the program Serwis: one per channel (E_TemplateChannel: 1 mail, 2 SMS)
 -- and event (E_TemplateType); an SMS template has no subject.
 CREATE TABLE IF NOT EXISTS tpl_Template (
     tpl_Channel INT NOT NULL,

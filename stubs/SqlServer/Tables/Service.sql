@@ -1,5 +1,5 @@
--- Tables of the program 001 (Serwis): the lists of its settings window ("Administracja") and
--- the program's settings. Price levels and document categories are those of 003 (Document.sql).
+-- Tables of the program Serwis: the lists of its settings window ("Administracja") and
+-- the program's settings. Price levels and document categories are the documents' (Document.sql).
 CREATE TABLE IF NOT EXISTS sl_Magazyn (
     mag_Id INTEGER PRIMARY KEY,
     mag_Nazwa NVARCHAR(50) NOT NULL

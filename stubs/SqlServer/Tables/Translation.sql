@@ -1,4 +1,4 @@
--- Tables of 005 (translations): languages and the translations of dictionary values.
+-- Tables of the translations: languages and the translations of dictionary values.
 CREATE TABLE IF NOT EXISTS lng_Language (
     lng_Id INTEGER PRIMARY KEY AUTOINCREMENT,
     lng_symbol NVARCHAR(3) NOT NULL COLLATE NOCASE,
